@@ -12,8 +12,6 @@ namespace RV2000
 {
     public partial class FrmRecords : Form
     {
-        public static int Rec_set_Reg = 800;
-        public static int SouceTop = 470;
         /// <summary>
         /// Exports the loaded records to an .xlsx file through Excel Interop on a thread-pool
         /// worker; the catch here only covers setup on the UI thread, not failures inside the
@@ -394,8 +392,7 @@ namespace RV2000
             if (dr == DialogResult.OK)
             {
                 byte[] startAddr = new byte[2];
-                // Rec_set_Reg (800) is split high byte first, giving 0x03 0x20 as the start
-                // register of the write.
+                // Rec_set_Reg is split high byte first as the start register of the write.
                 startAddr[1] = (byte)((Rec_set_Reg >> 8) & 0xff);
                 startAddr[0] = (byte)(Rec_set_Reg & 0xff);
                 // Function 16 writes multiple registers: two registers (bytes 4 and 5), a byte
@@ -698,7 +695,6 @@ namespace RV2000
         {
 
         }
-        public static string[] TitleName;
         /// <summary>
         /// Toggles the log panel: ifShowDebug 1 shows the log and shrinks the grid, otherwise it
         /// hides the log and grows the grid; the id argument is not used.

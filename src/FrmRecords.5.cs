@@ -9,17 +9,6 @@ namespace RV2000
     public partial class FrmRecords : Form
     {
         /// <summary>
-        /// RecYearReg is worked out once from this starting value (137 + 1 = 138). Later
-        /// assignments to Rec_set_Reg, such as the one in Btn_ReadRECinfo_Click, do not move
-        /// RecYearReg.
-        /// </summary>
-        public static int Rec_set_Reg = 137;
-        public static int RecYearReg = Rec_set_Reg + 1;
-
-        public static int SouceTop;
-        public static string[] TitleName;
-
-        /// <summary>
         /// 导出记录到CSV文件
         /// </summary>
         /// <param name="sender"></param>
@@ -445,7 +434,7 @@ namespace RV2000
             ReadRecInfo();
         }
 
-        private void Btn_ReadAllRec_Click(object sender, EventArgs e)
+        public void Btn_ReadAllRec_Click(object sender, EventArgs e)
         {
         Frm_Main.ActionID = 12; 
             txtCurrentP.Text = "1";

@@ -1,4 +1,3 @@
-using LDRecordTool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

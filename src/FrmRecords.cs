@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Microsoft.Office.Interop.Excel;
-using static RV2000.RV3DPara;
 using DataTable = System.Data.DataTable;
 
 namespace RV2000

@@ -1,9 +1,7 @@
-using RV2000.SupportingClass;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RV2000.JR700;
 
 namespace RV2000 {
     public partial class FrmTFT7 : Form {

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Management;
 using RV2000.Properties;
 using System.Runtime.CompilerServices;
-using RV2000.BaseClass;
-using RV2000.Lib__15_144__TFT.Wuqi_7In_800_480__;
 
 namespace RV2000
 {

@@ -8,8 +8,6 @@ namespace RV2000
 {
     public partial class FrmTFT7 : Form
     {
-        public static StringBuilder debugshow = new StringBuilder();
-
         /// <summary>
         /// 刷新当前场景显示
         /// </summary>

@@ -330,7 +330,7 @@ namespace RV2000
         public void AutoOPenSeries()
         {
             string serialpor;
-                serialpor= "";
+                serialpor= Cmb_SerialPortIndex.Text.Split(' ')[0];
             try
             {
                 //打开前，设置端口名字为将要打开的串口
@@ -347,7 +347,7 @@ namespace RV2000
                 }
                 if (Language_id == 2)
                 {
-                    Btn_SerialPortOpen.Text = Tran("Close port");
+                    Btn_SerialPortOpen.Text = "Close port";
                 }
                 Cmb_SerialPortIndex.Enabled = false;
                 Btn_SerialPortRefresh.Enabled = false;

@@ -4,8 +4,6 @@ using System.Text;
 using System.Timers;
 using System.Windows.Forms;
 
-using RV1000;
-using GetDataFromForm;
 namespace RV2000
 {
     public partial class Frm_Main : Form
@@ -18,7 +16,7 @@ namespace RV2000
 
         private static ComRecv_Class CR = new ComRecv_Class();
 
-        private static StatusMsg_Class SM = new StatusMsg_Class();
+        public static StatusMsg_Class SM = new StatusMsg_Class();
         private static Send_Class MS = new Send_Class();
         public static byte[] CAN_ReV_Data_Array = new byte[64];    
         public static int Can_rec_Bytes = 0;
@@ -251,11 +249,6 @@ namespace RV2000
         public static int debugmaxLines= 18;/// 用来限制debugshow 显示行数限制
         public static bool is_serial_closing = false;
 
-        public enum WM_DEVICECHANGE_WPPARAMS
-        {
-            DBT_DEVICEARRIVAL = 0x8000,   // 插入USB
-            DBT_DEVICEREMOVECOMPLETE = 0x8004,   // 移除USB
-        }
     #endregion
 
     }

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.IO;
-using RV2000.resource;
 
 namespace RV2000
 {
@@ -430,6 +429,7 @@ namespace RV2000
 
         private void comCheck_SelectedIndexChanged(object sender, EventArgs e)
         {
+            System_com_check_str = comCheck.Text;
         }
 
 
