@@ -293,6 +293,14 @@ namespace RV2000
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.Size = new System.Drawing.Size(1018, 81);
             this.dataGridView1.TabIndex = 16;
+            this.dataGridView1.Columns[0].HeaderText = "序号";
+            this.dataGridView1.Columns[1].HeaderText = "方向";
+            this.dataGridView1.Columns[2].HeaderText = "时间";
+            this.dataGridView1.Columns[3].HeaderText = "帧类型";
+            this.dataGridView1.Columns[4].HeaderText = "帧格式";
+            this.dataGridView1.Columns[5].HeaderText = "帧ID";
+            this.dataGridView1.Columns[6].HeaderText = "长度";
+            this.dataGridView1.Columns[7].HeaderText = "数据";
             this.dataGridView1.Columns[0].Width = 60;
             this.dataGridView1.Columns[1].Width = 60;
             this.dataGridView1.Columns[2].Width = 150;

@@ -102,7 +102,7 @@ namespace RV2000
                 }
                 if (Frm_Main.Language_id == 2)
                 {
-                    this.Text =CurrentProductType+Tran( " testing software") + "   V" + System_version;
+                    this.Text =CurrentProductType+" testing software" + "   V" + System_version;
                 }
                
                 // The panel is only re-hosted when the view actually changes. The form that was
@@ -152,7 +152,7 @@ namespace RV2000
                 }
                 if (Frm_Main.Language_id == 2)
                 {
-                    this.Text = CurrentProductType +Tran( " testing software") + "   V" + System_version;
+                    this.Text = CurrentProductType +" testing software" + "   V" + System_version;
                 }
 
                 if (Frm_Main.CurrentFormKey != "FrmCANbus")
@@ -199,7 +199,7 @@ namespace RV2000
                 }
                 if (Frm_Main.Language_id == 2)
                 {
-                    this.Text =CurrentProductType +Tran("recorder software") + "   V" + System_version;
+                    this.Text =CurrentProductType +"recorder software" + "   V" + System_version;
                 }
                 if (Frm_Main.CurrentFormKey != "FrmRecords")
                 {
@@ -244,7 +244,7 @@ namespace RV2000
                 }
                 if (Frm_Main.Language_id == 2)
                 {
-                    this.Text =CurrentProductType +Tran( " configuration software") + "   V" + System_version;
+                    this.Text =CurrentProductType +" configuration software" + "   V" + System_version;
                 }
 
                 if (Frm_Main.CurrentFormKey != "frmtft7")
@@ -285,7 +285,7 @@ namespace RV2000
                 }
                 if (Frm_Main.Language_id == 2)
                 {
-                    this.Text =CurrentProductType +Tran( " configuration software") + "   V" + System_version;
+                    this.Text =CurrentProductType +" configuration software" + "   V" + System_version;
                 }
 
                 if (Frm_Main.CurrentFormKey != "frmdotled")

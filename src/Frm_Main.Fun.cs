@@ -317,13 +317,13 @@ namespace RV2000
                             for (byte i = 1; i < ASC_Temp; i++)
                             {
                                 int high = 0; int low = 0;
-                                // Characters below 0x39 are treated as digits. Everything else has
+                                // Characters up to 0x39 are treated as digits. Everything else has
                                 // 0x37 subtracted, so 'A' (0x41) gives 10 and 'F' gives 15.
-                                if (temp[i * 2 + 1] < 0x39) //Char '9'
+                                if (temp[i * 2 + 1] <= 0x39) //Char '9'
                                     high = temp[i * 2 + 1] - (int)'0';
                                 else
                                     high = temp[i * 2 + 1] - 0x37;
-                                if (temp[i * 2 + 2] < 0x39) //Char '9'
+                                if (temp[i * 2 + 2] <= 0x39) //Char '9'
                                     low = temp[i * 2 + 2] - (int)'0';
                                 else
                                     low = temp[i * 2 + 2] - 0x37;
@@ -1177,7 +1177,7 @@ namespace RV2000
                     // never reach this point and keep their length.
                     CR.dataleng = 0;
                     OvalShape1.BackColor = Color.Lime;
-                    if (temp[1] == 0xAA && temp[1] == 0x55 && temp[CR.MinLen - 1] == 0x88)//功能码可能重复
+                    if (temp[0] == 0xAA && temp[1] == 0x55 && temp[CR.MinLen - 1] == 0x88)//功能码可能重复
                     {
                         switch (temp[2])
                         {
@@ -1296,6 +1296,7 @@ namespace RV2000
                                 //保存CAN消息显示至全局变量
                                 break;
                         }
+                        if (System_support_softtype_str == "can") frmcan.Show_CAN_Info(temp[2]);
                         CR.pRead += CR.MinLen;
                         CR.pRead %= CR.MaxLength;
                     }

@@ -93,14 +93,13 @@ class Device:
             self.reg[a] = w
         self.reg[139] = 60
         self.reg[NET_REG] = 8080
-        for a, n, s in [(142, 16, '127.0.0.1'), (158, 16, 'RV'), (174, 16, '0001'),
-                        (190, 8, product + '-0001'), (198, 8, 'wifi'), (206, 8, '12345678')]:
+        texts = ['127.0.0.1', 'RV', '0001', product + '-0001', 'wifi', '12345678']
+        for (a, n), s in zip(TEXT.items(), texts):
             for i, w in enumerate(text_regs(s, n)):
                 self.reg[a + i] = w
         self.live = [random.randint(200, 300) for _ in range(self.n)]
         self.clock = datetime.timedelta(0)
-        self.rec_size = next(s for lim, s in [(2, 16), (10, 32), (26, 64), (58, 128), (122, 256), (9999, 256)]
-                             if self.n <= lim)
+        self.rec_size = next((s for lim, s in [(2, 16), (10, 32), (26, 64), (58, 128)] if self.n <= lim), 256)
         self.records = [] if records is None else self.load(records)
         self.build_memory()
         self.dl = None          # TFT download in progress
@@ -162,8 +161,9 @@ class Device:
         if start == REC_YEAR and len(values) == 3:      # Btn_WriteClock: YY MM DD hh mm ss
             self.set_clock(list(raw[:6]))
             return
-        for a in range(start, start + TEXT.get(start, 0) if raw else start):
-            self.reg[a] = 0                             # a text write replaces the whole field
+        if raw and start in TEXT:                       # a text write replaces the whole field
+            for a in range(start, start + TEXT[start]):
+                self.reg[a] = 0
         for a, w in enumerate(values, start):
             if REC_YEAR <= a < REC_YEAR + 6:
                 t = self.now()
