@@ -832,13 +832,10 @@ namespace RV2000
             for (int row = 0; row < pageTable.Rows.Count; row++)
             {
                 DataGridViewRow gridRow = new DataGridViewRow();
-                int rowIndex = dataGridView1.Rows.Add(gridRow);
-                for (int cell = 0; cell < Frm_Main.System_sensor_num + 2; cell++)
-                {
-                    // rowIndex matches row because the grid was cleared just before and rows are
-                    // added in order. This assumes dt has at least System_sensor_num+2 columns.
-                    dataGridView1.Rows[rowIndex].Cells[cell].Value = pageTable.Rows[rowIndex][cell];
-                }
+                // The cells are filled before the row joins the grid: under Mono each value set on a
+                // row already in the grid recomputes the positions of all the rows above it.
+                gridRow.CreateCells(dataGridView1, pageTable.Rows[row].ItemArray);
+                dataGridView1.Rows.Add(gridRow);
             }
 
             if (Frm_Main.Language_id == 1)

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace RV2000.Tests
@@ -7,15 +6,15 @@ namespace RV2000.Tests
     public class StartTests
     {
         [Fact]
-        public void MainWindowOpensWithoutConfig()
+        public void MainWindowOpensWithDefaultsAndOpensThePort()
         {
-            File.Delete(System.AppDomain.CurrentDomain.BaseDirectory + "config.ini");
-            Frm_Main form = new Frm_Main();
-            form.Show();
-            Application.DoEvents();
-            Assert.True(form.Visible);
-            Assert.Equal("module", Frm_Main.System_support_softtype_str);
-            form.Close();
+            using (App app = new App())
+            {
+                Assert.True(app.Main.Visible);
+                Assert.Equal("module", Frm_Main.System_support_softtype_str);
+                Assert.True(app.Main.SerialPort1.IsOpen);
+                Assert.Equal("COM7", app.Main.SerialPort1.PortName);
+            }
         }
     }
 }

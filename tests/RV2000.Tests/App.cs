@@ -1,0 +1,85 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace RV2000.Tests
+{
+    /// <summary>
+    /// The program as a user starts it: the device stand-in on COM7 beside it, then Frm_Main
+    /// shown, which loads config.ini (or its defaults) and opens the port.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        private readonly Process device;
+        public readonly Frm_Main Main;
+
+        public App(string product = "SM9999B", bool keepConfig = false, string records = null)
+        {
+            if (!keepConfig) File.Delete(Dir + "config.ini");
+            string root = Dir;
+            while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            string script = Path.Combine(root, "stubs/device/device.py");
+            device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --link COM7 --product " + product +
+                (records == null ? "" : " --records \"" + records + "\""))
+            { WorkingDirectory = Dir, UseShellExecute = false, RedirectStandardOutput = true });
+            Until(() => File.Exists(Dir + "COM7"), 5000);
+            Frm_Main.CurrentFormKey = "B";
+            Main = new Frm_Main();
+            Main.Show();
+            Pump(300);
+        }
+
+        /// <summary>Runs the message loop for ms milliseconds.</summary>
+        public static void Pump(int ms)
+        {
+            int start = Environment.TickCount;
+            while (Environment.TickCount - start < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Runs the message loop until done() or the time is up.</summary>
+        public static bool Until(Func<bool> done, int ms = 4000)
+        {
+            int start = Environment.TickCount;
+            while (!done())
+            {
+                if (Environment.TickCount - start > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        /// <summary>Calls a member the way its control does (a click handler, say).</summary>
+        public static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        public static void Click(object o, string handler)
+        {
+            Call(o, handler, o, EventArgs.Empty);
+        }
+
+        public void Dispose()
+        {
+            Main.Close();
+            Main.Dispose();
+            device.Kill();
+            device.WaitForExit();
+            File.Delete(Dir + "COM7");
+        }
+    }
+}
