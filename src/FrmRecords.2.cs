@@ -439,6 +439,10 @@ namespace RV2000
                 {
                     addr = 0xC6; maxLength = 16;
                 }
+                else if (Frm_Main.CurrentTagIndex == 50)
+                {
+                    addr = 0xCE; maxLength = 16;
+                }
                 else
                 { addr = Convert.ToUInt16(96 + Frm_Main.CurrentTagIndex); maxLength = 2; }
                 // The text is cut to the field size in bytes. For example, a 40-character address

@@ -442,7 +442,8 @@ namespace RV2000
                     lbl4.Top = p_x * View_h + 5;
                     lbl4.Left = s_x * View_w + 10;
                     lbl5.Width = View_w - 5;
-                    lbl5.Height = View_h - 76;
+                    // Tall enough for one line of its font: Mono draws no text in a shorter label.
+                    lbl5.Height = View_h - 72;
                     lbl5.Top = p_x * View_h + 35;
                     lbl5.Left = s_x * View_w + 10;
 
@@ -482,10 +483,9 @@ namespace RV2000
             #region
             for (int i = 0; i < btnIndexTotal; i++)
             {
-                // This check lets i reach SetInfo_array.Length before stopping. Each row reads
-                // three fields starting at i*3, so a short array throws before this return is
-                // reached.
-                if (i > SetInfo_array.Length) return;
+                // Each row reads three fields starting at i*3; the layout stops at the first row
+                // whose name and number are not both in the array.
+                if (i * 3 + 1 >= SetInfo_array.Length) return;
 
                 Label lbl1 = this.pl_SendBatch.Controls["lllab" + (i + 1).ToString()] as Label;
                 TextBox txt1 = this.pl_SendBatch.Controls["txt_setData" + (i + 1).ToString()] as TextBox;

@@ -76,9 +76,9 @@ namespace RV2000
                             for (int k = 0; k < dt.Columns.Count; k++)
                             {
                                 // Row y of the sheet (from 2) takes dt row y-1, and each dt column
-                                // k goes to sheet column k+3, so dt must hold at least recordCount
-                                // rows.
-                                sheet.Cells[y + 1, k + 3] = dt.Rows[y - 1][k];
+                                // k goes to sheet column k+1 under its header, so dt must hold at
+                                // least recordCount rows.
+                                sheet.Cells[y + 1, k + 1] = dt.Rows[y - 1][k];
                             }
                         }
                         lbl_current.Text = recordCount.ToString();

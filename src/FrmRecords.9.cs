@@ -10,14 +10,14 @@ namespace RV2000
     public partial class FrmRecords : Form
     {
         /// <summary>
-        /// Five parallel tables of 34 entries, one slot per record field; the same index in each
-        /// array describes the same field.
+        /// Four parallel tables of 34 entries, one slot per record field; the same index in each
+        /// array describes the same field. TitleName holds one title per channel tile (36).
         /// </summary>
         public static int[] ifEnable = new int[34];
         public static string[] refID = new string[34];
         public static string[] refTitle = new string[34];
         public static string[] refValue = new string[34];
-        public static string[] TitleName = new string[34];
+        public static string[] TitleName = new string[36];
         /// <summary>
         /// Register numbers used when reading or writing record settings.
         /// </summary>

@@ -142,6 +142,7 @@ namespace RV2000
             this.btn_sysSet27.Text = "设置";
             this.btn_sysSet27.UseVisualStyleBackColor = true;
             this.btn_sysSet27.Visible = false;
+            this.btn_sysSet27.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet26
             // 
@@ -153,6 +154,7 @@ namespace RV2000
             this.btn_sysSet26.Text = "设置";
             this.btn_sysSet26.UseVisualStyleBackColor = true;
             this.btn_sysSet26.Visible = false;
+            this.btn_sysSet26.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // txt_setData27
             // 
@@ -175,6 +177,7 @@ namespace RV2000
             this.btn_Send27.Text = "读取";
             this.btn_Send27.UseVisualStyleBackColor = true;
             this.btn_Send27.Visible = false;
+            this.btn_Send27.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab27
             // 
@@ -208,6 +211,7 @@ namespace RV2000
             this.btn_Send26.Text = "读取";
             this.btn_Send26.UseVisualStyleBackColor = true;
             this.btn_Send26.Visible = false;
+            this.btn_Send26.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab26
             // 
@@ -231,6 +235,7 @@ namespace RV2000
             this.btn_sysSet19.Text = "设置";
             this.btn_sysSet19.UseVisualStyleBackColor = true;
             this.btn_sysSet19.Visible = false;
+            this.btn_sysSet19.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // txt_setData19
             // 
@@ -253,6 +258,7 @@ namespace RV2000
             this.btn_Send19.Text = "读取";
             this.btn_Send19.UseVisualStyleBackColor = true;
             this.btn_Send19.Visible = false;
+            this.btn_Send19.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab19
             // 
@@ -276,6 +282,7 @@ namespace RV2000
             this.btn_sysSet18.Text = "设置";
             this.btn_sysSet18.UseVisualStyleBackColor = true;
             this.btn_sysSet18.Visible = false;
+            this.btn_sysSet18.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // txt_setData18
             // 
@@ -298,6 +305,7 @@ namespace RV2000
             this.btn_Send18.Text = "读取";
             this.btn_Send18.UseVisualStyleBackColor = true;
             this.btn_Send18.Visible = false;
+            this.btn_Send18.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab18
             // 
@@ -320,6 +328,7 @@ namespace RV2000
             this.btn_sysSet34.Text = "设置";
             this.btn_sysSet34.UseVisualStyleBackColor = true;
             this.btn_sysSet34.Visible = false;
+            this.btn_sysSet34.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet33
             // 
@@ -331,6 +340,7 @@ namespace RV2000
             this.btn_sysSet33.Text = "设置";
             this.btn_sysSet33.UseVisualStyleBackColor = true;
             this.btn_sysSet33.Visible = false;
+            this.btn_sysSet33.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet32
             // 
@@ -342,6 +352,7 @@ namespace RV2000
             this.btn_sysSet32.Text = "设置";
             this.btn_sysSet32.UseVisualStyleBackColor = true;
             this.btn_sysSet32.Visible = false;
+            this.btn_sysSet32.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet31
             // 
@@ -353,6 +364,7 @@ namespace RV2000
             this.btn_sysSet31.Text = "设置";
             this.btn_sysSet31.UseVisualStyleBackColor = true;
             this.btn_sysSet31.Visible = false;
+            this.btn_sysSet31.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet30
             // 
@@ -364,6 +376,7 @@ namespace RV2000
             this.btn_sysSet30.Text = "设置";
             this.btn_sysSet30.UseVisualStyleBackColor = true;
             this.btn_sysSet30.Visible = false;
+            this.btn_sysSet30.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet29
             // 
@@ -375,6 +388,7 @@ namespace RV2000
             this.btn_sysSet29.Text = "设置";
             this.btn_sysSet29.UseVisualStyleBackColor = true;
             this.btn_sysSet29.Visible = false;
+            this.btn_sysSet29.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet28
             // 
@@ -386,6 +400,7 @@ namespace RV2000
             this.btn_sysSet28.Text = "设置";
             this.btn_sysSet28.UseVisualStyleBackColor = true;
             this.btn_sysSet28.Visible = false;
+            this.btn_sysSet28.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet25
             // 
@@ -397,6 +412,7 @@ namespace RV2000
             this.btn_sysSet25.Text = "设置";
             this.btn_sysSet25.UseVisualStyleBackColor = true;
             this.btn_sysSet25.Visible = false;
+            this.btn_sysSet25.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet24
             // 
@@ -408,6 +424,7 @@ namespace RV2000
             this.btn_sysSet24.Text = "设置";
             this.btn_sysSet24.UseVisualStyleBackColor = true;
             this.btn_sysSet24.Visible = false;
+            this.btn_sysSet24.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet23
             // 
@@ -419,6 +436,7 @@ namespace RV2000
             this.btn_sysSet23.Text = "设置";
             this.btn_sysSet23.UseVisualStyleBackColor = true;
             this.btn_sysSet23.Visible = false;
+            this.btn_sysSet23.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet22
             // 
@@ -431,6 +449,7 @@ namespace RV2000
             this.btn_sysSet22.Text = "设置";
             this.btn_sysSet22.UseVisualStyleBackColor = true;
             this.btn_sysSet22.Visible = false;
+            this.btn_sysSet22.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet21
             // 
@@ -443,6 +462,7 @@ namespace RV2000
             this.btn_sysSet21.Text = "设置";
             this.btn_sysSet21.UseVisualStyleBackColor = true;
             this.btn_sysSet21.Visible = false;
+            this.btn_sysSet21.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // btn_sysSet20
             // 
@@ -455,6 +475,7 @@ namespace RV2000
             this.btn_sysSet20.Text = "设置";
             this.btn_sysSet20.UseVisualStyleBackColor = true;
             this.btn_sysSet20.Visible = false;
+            this.btn_sysSet20.Click += new System.EventHandler(this.btn_sysSet1_Click);
             // 
             // txt_setData34
             // 
@@ -477,6 +498,7 @@ namespace RV2000
             this.btn_Send34.Text = "读取";
             this.btn_Send34.UseVisualStyleBackColor = true;
             this.btn_Send34.Visible = false;
+            this.btn_Send34.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab34
             // 
@@ -510,6 +532,7 @@ namespace RV2000
             this.btn_Send33.Text = "读取";
             this.btn_Send33.UseVisualStyleBackColor = true;
             this.btn_Send33.Visible = false;
+            this.btn_Send33.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab33
             // 
@@ -543,6 +566,7 @@ namespace RV2000
             this.btn_Send32.Text = "读取";
             this.btn_Send32.UseVisualStyleBackColor = true;
             this.btn_Send32.Visible = false;
+            this.btn_Send32.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab32
             // 
@@ -576,6 +600,7 @@ namespace RV2000
             this.btn_Send31.Text = "读取";
             this.btn_Send31.UseVisualStyleBackColor = true;
             this.btn_Send31.Visible = false;
+            this.btn_Send31.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab31
             // 
@@ -609,6 +634,7 @@ namespace RV2000
             this.btn_Send30.Text = "读取";
             this.btn_Send30.UseVisualStyleBackColor = true;
             this.btn_Send30.Visible = false;
+            this.btn_Send30.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab30
             // 
@@ -642,6 +668,7 @@ namespace RV2000
             this.btn_Send29.Text = "读取";
             this.btn_Send29.UseVisualStyleBackColor = true;
             this.btn_Send29.Visible = false;
+            this.btn_Send29.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab29
             // 
@@ -675,6 +702,7 @@ namespace RV2000
             this.btn_Send28.Text = "读取";
             this.btn_Send28.UseVisualStyleBackColor = true;
             this.btn_Send28.Visible = false;
+            this.btn_Send28.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab28
             // 
@@ -708,6 +736,7 @@ namespace RV2000
             this.btn_Send25.Text = "读取";
             this.btn_Send25.UseVisualStyleBackColor = true;
             this.btn_Send25.Visible = false;
+            this.btn_Send25.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab25
             // 
@@ -741,6 +770,7 @@ namespace RV2000
             this.btn_Send24.Text = "读取";
             this.btn_Send24.UseVisualStyleBackColor = true;
             this.btn_Send24.Visible = false;
+            this.btn_Send24.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab24
             // 
@@ -774,6 +804,7 @@ namespace RV2000
             this.btn_Send23.Text = "读取";
             this.btn_Send23.UseVisualStyleBackColor = true;
             this.btn_Send23.Visible = false;
+            this.btn_Send23.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab23
             // 
@@ -807,6 +838,7 @@ namespace RV2000
             this.btn_Send22.Text = "读取";
             this.btn_Send22.UseVisualStyleBackColor = true;
             this.btn_Send22.Visible = false;
+            this.btn_Send22.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab22
             // 
@@ -840,6 +872,7 @@ namespace RV2000
             this.btn_Send21.Text = "读取";
             this.btn_Send21.UseVisualStyleBackColor = true;
             this.btn_Send21.Visible = false;
+            this.btn_Send21.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab21
             // 
@@ -873,6 +906,7 @@ namespace RV2000
             this.btn_Send20.Text = "读取";
             this.btn_Send20.UseVisualStyleBackColor = true;
             this.btn_Send20.Visible = false;
+            this.btn_Send20.Click += new System.EventHandler(this.btn_Send1_Click);
             // 
             // lllab20
             // 

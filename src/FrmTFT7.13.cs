@@ -919,7 +919,8 @@ namespace RV2000
             "12",
             "13",
             "14",
-            "15"});
+            "15",
+            "16"});
             this.comb_Point.Location = new System.Drawing.Point(101, 41);
             this.comb_Point.Name = "comb_Point";
             this.comb_Point.Size = new System.Drawing.Size(73, 20);

@@ -632,7 +632,7 @@ namespace RV2000
             this.btn_send_point_config.Click += new System.EventHandler(this.btn_send_point_config_Click);
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             this.ClientSize = new System.Drawing.Size(1009, 619);
             this.ControlBox = false;

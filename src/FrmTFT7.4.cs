@@ -114,7 +114,7 @@ namespace RV2000
 
                 // Each colour takes four consecutive bytes in the block. The last byte is the low
                 // byte of the packed value.
-                r = (bmp_Info[pic].BgColor1 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor1 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor1 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor1 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor1 & 0xFF);
@@ -122,7 +122,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 17] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 18] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 19] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor2 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor2 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor2 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor2 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor2 & 0xFF);
@@ -130,7 +130,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 21] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 22] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 23] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor3 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor3 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor3 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor3 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor3 & 0xFF);
@@ -138,7 +138,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 25] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 26] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 27] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor4 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor4 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor4 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor4 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor4 & 0xFF);
@@ -146,7 +146,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 29] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 30] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 31] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor5 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor5 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor5 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor5 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor5 & 0xFF);
@@ -154,7 +154,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 33] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 34] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 35] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor6 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor6 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor6 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor6 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor6 & 0xFF);
@@ -162,7 +162,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 37] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 38] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 39] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor7 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor7 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor7 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor7 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor7 & 0xFF);
@@ -170,7 +170,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 41] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 42] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 43] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor8 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor8 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor8 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor8 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor8 & 0xFF);
@@ -178,7 +178,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 45] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 46] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 47] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor9 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor9 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor9 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor9 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor9 & 0xFF);
@@ -186,7 +186,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 49] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 50] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 51] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor10 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor10 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor10 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor10 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor10 & 0xFF);
@@ -194,7 +194,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 53] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 54] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 55] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor11 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor11 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor11 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor11 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor11 & 0xFF);
@@ -202,7 +202,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 57] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 58] = Convert.ToByte(b); //色
                 Frm_Main.System_config[48 + (144 * pic) + btnIndexTotal] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor12 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor12 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor12 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor12 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor12 & 0xFF);
@@ -210,7 +210,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 61] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 62] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 63] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor13 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor13 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor13 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor13 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor13 & 0xFF);
@@ -218,7 +218,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 65] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 66] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 67] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor14 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor14 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor14 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor14 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor14 & 0xFF);
@@ -226,7 +226,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 69] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 70] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 71] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor15 >> 16) & 0xFF;
+                r = (bmp_Info[pic].BgColor15 >> 24) & 0xFF;
                 g = (bmp_Info[pic].BgColor15 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].BgColor15 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].BgColor15 & 0xFF);
@@ -234,10 +234,10 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 73] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 74] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 75] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].BgColor1 >> 16) & 0xFF;
-                g = (bmp_Info[pic].BgColor1 >> 16) & 0xFF;
-                b = ((bmp_Info[pic].BgColor1 >> 8) & 0xFF);
-                ic = (bmp_Info[pic].BgColor1 & 0xFF);
+                r = (bmp_Info[pic].BgColor16 >> 24) & 0xFF;
+                g = (bmp_Info[pic].BgColor16 >> 16) & 0xFF;
+                b = ((bmp_Info[pic].BgColor16 >> 8) & 0xFF);
+                ic = (bmp_Info[pic].BgColor16 & 0xFF);
                 Frm_Main.System_config[32 + (144 * pic) + 76] = Convert.ToByte(r); //色
                 Frm_Main.System_config[32 + (144 * pic) + 77] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 78] = Convert.ToByte(b); //色
@@ -245,7 +245,7 @@ namespace RV2000
 
                 // The foreground colours start at offset 80 of the screen block, right after the
                 // sixteen background slots.
-                r = (bmp_Info[pic].FoColor1 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor1 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor1 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor1 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor1 & 0xFF);
@@ -253,7 +253,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 81] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 82] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 83] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor2 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor2 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor2 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor2 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor2 & 0xFF);
@@ -261,7 +261,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 85] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 86] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 87] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor3 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor3 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor3 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor3 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor3 & 0xFF);
@@ -269,7 +269,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 89] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 90] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 91] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor4 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor4 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor4 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor4 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor4 & 0xFF);
@@ -277,7 +277,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 93] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 94] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 95] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor5 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor5 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor5 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor5 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor5 & 0xFF);
@@ -285,7 +285,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 97] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 98] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 99] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor6 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor6 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor6 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor6 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor6 & 0xFF);
@@ -293,7 +293,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 101] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 102] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 103] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor7 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor7 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor7 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor7 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor7 & 0xFF);
@@ -301,7 +301,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 105] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 106] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 107] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor8 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor8 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor8 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor8 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor8 & 0xFF);
@@ -309,7 +309,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 109] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 110] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 111] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor9 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor9 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor9 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor9 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor9 & 0xFF);
@@ -317,7 +317,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 113] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 114] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 115] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor10 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor10 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor10 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor10 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor10 & 0xFF);
@@ -325,7 +325,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 117] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 118] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 119] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor11 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor11 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor11 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor11 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor11 & 0xFF);
@@ -333,7 +333,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 121] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 122] = Convert.ToByte(b); //色
                 Frm_Main.System_config[112 + (144 * pic) + btnIndexTotal] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor12 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor12 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor12 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor12 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor12 & 0xFF);
@@ -341,7 +341,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 125] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 126] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 127] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor13 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor13 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor13 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor13 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor13 & 0xFF);
@@ -349,7 +349,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 129] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 130] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 131] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor14 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor14 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor14 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor14 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor14 & 0xFF);
@@ -357,7 +357,7 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 133] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 134] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 135] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor15 >> 16) & 0xFF;
+                r = (bmp_Info[pic].FoColor15 >> 24) & 0xFF;
                 g = (bmp_Info[pic].FoColor15 >> 16) & 0xFF;
                 b = ((bmp_Info[pic].FoColor15 >> 8) & 0xFF);
                 ic = (bmp_Info[pic].FoColor15 & 0xFF);
@@ -365,10 +365,10 @@ namespace RV2000
                 Frm_Main.System_config[32 + (144 * pic) + 137] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 138] = Convert.ToByte(b); //色
                 Frm_Main.System_config[32 + (144 * pic) + 139] = Convert.ToByte(ic); //色
-                r = (bmp_Info[pic].FoColor1 >> 16) & 0xFF;
-                g = (bmp_Info[pic].FoColor1 >> 16) & 0xFF;
-                b = ((bmp_Info[pic].FoColor1 >> 8) & 0xFF);
-                ic = (bmp_Info[pic].FoColor1 & 0xFF);
+                r = (bmp_Info[pic].FoColor16 >> 24) & 0xFF;
+                g = (bmp_Info[pic].FoColor16 >> 16) & 0xFF;
+                b = ((bmp_Info[pic].FoColor16 >> 8) & 0xFF);
+                ic = (bmp_Info[pic].FoColor16 & 0xFF);
                 Frm_Main.System_config[32 + (144 * pic) + 140] = Convert.ToByte(r); //色
                 Frm_Main.System_config[32 + (144 * pic) + 141] = Convert.ToByte(g); //色
                 Frm_Main.System_config[32 + (144 * pic) + 142] = Convert.ToByte(b); //色
@@ -540,6 +540,7 @@ namespace RV2000
             rdf.Close();
             // The settings are saved only after both files are written, and the message is shown
             // only if nothing threw.
+            SavePointInfo();
             Frm_Main.frmMain.SaveCFG(); //保存配置信息
             MessageBox.Show("配置保存成功!", "操作成功");
         }

@@ -126,7 +126,7 @@ namespace RV2000
             {
                 // The address combo is one-based: the first entry stores address 1.
                 txt_point_addr.Text = (combo_AddID.SelectedIndex + 1).ToString();
-                point_Info[PointID].AddID = int.Parse(txt_point_addr.Text);
+                point_Info[PointID - 1].AddID = int.Parse(txt_point_addr.Text);
             }
         }
 
@@ -136,7 +136,7 @@ namespace RV2000
             {
                 // These combo indexes are stored as they are, so the first entry stores 0.
                 txt_point_startid.Text = (combo_StartID.SelectedIndex).ToString();
-                point_Info[PointID].StartID = int.Parse(txt_point_startid.Text);
+                point_Info[PointID - 1].StartID = int.Parse(txt_point_startid.Text);
             }
         }
 
@@ -145,7 +145,7 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_typeid.Text = (combo_TypeID.SelectedIndex).ToString();
-                point_Info[PointID].typeID = int.Parse(txt_point_typeid.Text);
+                point_Info[PointID - 1].typeID = int.Parse(txt_point_typeid.Text);
             }
         }
 
@@ -154,7 +154,7 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_datarate.Text = (combo_DataRate.SelectedIndex).ToString();
-                point_Info[PointID].RateID = int.Parse(txt_point_datarate.Text);
+                point_Info[PointID - 1].RateID = int.Parse(txt_point_datarate.Text);
             }
         }
 
@@ -163,14 +163,14 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_fontid.Text = (combo_FontID.SelectedIndex).ToString();
-                point_Info[PointID].FontID = int.Parse(txt_point_fontid.Text);
-                Label lbl = panel1.Controls["lblShowValue" + (PointID + 1)] as Label;
+                point_Info[PointID - 1].FontID = int.Parse(txt_point_fontid.Text);
+                Label lbl = panel1.Controls["lblShowValue" + PointID] as Label;
                 // Font ID 0 maps to 宋体 and ID 1 to 微软雅黑. Any other ID leaves the label font as it
                 // is.
                 if (txt_point_fontid.Text == "0")
-                    lbl.Font = new Font("宋体", point_Info[PointID].FontSize, FontStyle.Bold);
+                    lbl.Font = new Font("宋体", point_Info[PointID - 1].FontSize, FontStyle.Bold);
                 if (txt_point_fontid.Text == "1")
-                    lbl.Font = new Font("微软雅黑", point_Info[PointID].FontSize, FontStyle.Bold);
+                    lbl.Font = new Font("微软雅黑", point_Info[PointID - 1].FontSize, FontStyle.Bold);
             }
         }
 
@@ -179,8 +179,6 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_fontsize.Text = combo_FontSize.Text;
-                // Here PointID is treated as one-based, while several other handlers index
-                // point_Info[PointID] directly.
                 point_Info[PointID - 1].FontSize = int.Parse(txt_point_fontsize.Text);
                 Label lbl;
                 if (scene_id == 1)
@@ -224,7 +222,7 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_intnum.Text = combo_IntNum.Text;
-                point_Info[PointID].IntNum = int.Parse(txt_point_intnum.Text);
+                point_Info[PointID - 1].IntNum = int.Parse(txt_point_intnum.Text);
             }
         }
 
@@ -344,7 +342,7 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_dotint.Text = combo_DotNum.Text;
-                point_Info[PointID].DotNum = int.Parse(txt_point_dotint.Text);
+                point_Info[PointID - 1].DotNum = int.Parse(txt_point_dotint.Text);
             }
         }
 
@@ -679,7 +677,7 @@ namespace RV2000
                 txt_Pic_id.Text = PicID.ToString();
                 bmp_Info[scene_id - 1].ID = PicID;
                 // Picture ID 0 clears the scene background. Any other ID loads the image from the
-                // path in txt_pic_add, and Image.FromFile throws if that path is missing.
+                // path in txt_pic_add, or from syslib's file of the same name if that path is missing.
                 if (PicID == 0)
                 {
                     if (scene_id == 1) panel1.BackgroundImage = null;
@@ -690,10 +688,10 @@ namespace RV2000
                 }
                 else
                 {
-                    if (scene_id == 1) panel1.BackgroundImage = Image.FromFile(txt_pic_add.Text);
-                    if (scene_id == 2) panel2.BackgroundImage = Image.FromFile(txt_pic_add.Text);
-                    if (scene_id == 3) panel3.BackgroundImage = Image.FromFile(txt_pic_add.Text);
-                    if (scene_id == 4) panel4.BackgroundImage = Image.FromFile(txt_pic_add.Text);
+                    if (scene_id == 1) panel1.BackgroundImage = LoadPicture(txt_pic_add.Text);
+                    if (scene_id == 2) panel2.BackgroundImage = LoadPicture(txt_pic_add.Text);
+                    if (scene_id == 3) panel3.BackgroundImage = LoadPicture(txt_pic_add.Text);
+                    if (scene_id == 4) panel4.BackgroundImage = LoadPicture(txt_pic_add.Text);
                     txt_Pic_id.Text = txt_pic_index.Text;
                 }
             }

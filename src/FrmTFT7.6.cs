@@ -570,7 +570,7 @@ namespace RV2000
             int bb, rr, gg;
             string Path_tft = Application.StartupPath + @"\tft";
 
-            Image fileImage = Image.FromFile(bmp_Info[scene_id - 1].FileUrl);
+            Image fileImage = LoadPicture(bmp_Info[scene_id - 1].FileUrl);
             Graphics graph = Graphics.FromImage(fileImage);
             // The background is drawn first. Text, then pictures, then lines are drawn over it in
             // that order, so a later element covers an earlier one where they overlap.
@@ -620,11 +620,11 @@ namespace RV2000
                     {
                         lbl.Visible = true;
                         lbl.Text = "";
-                        lbl.Image = Image.FromFile(Info[2, i].FileUrl);
+                        lbl.Image = LoadPicture(Info[2, i].FileUrl);
                         lbl.Left = Info[2, i].X;
                         lbl.Top = Info[2, i].Y;
 
-                        Image imgLittle = Image.FromFile(Info[2, i].FileUrl);
+                        Image imgLittle = LoadPicture(Info[2, i].FileUrl);
                         graph.DrawImage(imgLittle, Info[2, i].X, Info[2, i].Y);//单个画图
 
                         GC.Collect();
@@ -653,7 +653,7 @@ namespace RV2000
 
             // The bitmap is saved before its size is read, because the padding length depends on
             // the final file length.
-            Bmp_fileN = Path_tft + @"\001_main.bmp";
+            Bmp_fileN = Path.Combine(Application.StartupPath, "tft", "001_main.bmp");
             fileImage.Save(Bmp_fileN);
             fileImage.Dispose();
 
@@ -770,7 +770,7 @@ namespace RV2000
                 int X = 0, Y = 0;
                 int tempx = 2;
                 txt_run_icon_line_num.Text = Num.ToString();
-                project_Info[ProjectID].Icon_case_Num = Num;
+                project_Info[ProjectID].Icon_line_Num = Num;
                 // Counters are zeroed first so each line below is counted exactly once under the
                 // scene it belongs to.
                 bmp_Info[0].icon_line_Num = 0;

@@ -326,9 +326,8 @@ namespace RV2000
                         
                         label2.Visible = true;
                         label2.Text = "";
-                        // Image.FromFile throws if the picture path is empty or the file is
-                        // missing.
-                        label2.Image=Image.FromFile(Info[2, i].FileUrl);
+                        // A missing picture file is taken from syslib by its name.
+                        label2.Image=LoadPicture(Info[2, i].FileUrl);
                         label2.Left = Info[2, i].X;
                         label2.Top = Info[2, i].Y;
                         label2.BorderStyle = BorderStyle.None;

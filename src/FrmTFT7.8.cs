@@ -9,6 +9,15 @@ namespace RV2000
     public partial class FrmTFT7 : Form
     {
         /// <summary>
+        /// 读取图片；记录中的文件不在时（如默认的 E:\now\RV1000\run\syslib\ 路径）用程序旁 syslib 下的同名文件
+        /// </summary>
+        private Image LoadPicture(string url)
+        {
+            if (!File.Exists(url)) url = Path.Combine(Application.StartupPath, "syslib", url.Substring(url.LastIndexOf('\\') + 1));
+            return Image.FromFile(url);
+        }
+
+        /// <summary>
         /// 刷新当前场景显示
         /// </summary>
         /// <param name="s">场景ID</param>
@@ -38,13 +47,13 @@ namespace RV2000
                 ig = (bmp_Info[scene_id - 1].FoColor1 >> 16) & 0xFF;
                 ib = (bmp_Info[scene_id - 1].FoColor1 >> 8) & 0xFF;
                 it = (bmp_Info[scene_id - 1].FoColor1) & 0xFF;
-                txt_pic_ForeColor.Text = gg.ToString("X").PadLeft(2, '0') + bb.ToString("X").PadLeft(2, '0') + tt.ToString("X").PadLeft(2, '0');
+                txt_pic_ForeColor.Text = ig.ToString("X").PadLeft(2, '0') + ib.ToString("X").PadLeft(2, '0') + it.ToString("X").PadLeft(2, '0');
                 //----------------------
                 txt_pic_add.Text = bmp_Info[scene_id - 1].FileUrl;
                 Image newImage;
                 // Image.FromFile keeps the picture file open for as long as the Image lives, so
                 // the file at FileUrl stays locked while it is a panel background.
-                newImage = Image.FromFile(txt_pic_add.Text);
+                newImage = LoadPicture(txt_pic_add.Text);
                 // Only scenes 1 to 4 have a panel. Any other scene_id loads the image without
                 // showing it.
                 if (scene_id == 1) panel1.BackgroundImage = newImage;
@@ -72,7 +81,7 @@ namespace RV2000
                 ig = (bmp_Info[scene_id - 1].FoColor1 >> 16) & 0xFF;
                 ib = (bmp_Info[scene_id - 1].FoColor1 >> 8) & 0xFF;
                 it = (bmp_Info[scene_id - 1].FoColor1) & 0xFF;
-                txt_pic_ForeColor.Text = gg.ToString("X").PadLeft(2, '0') + bb.ToString("X").PadLeft(2, '0') + tt.ToString("X").PadLeft(2, '0');
+                txt_pic_ForeColor.Text = ig.ToString("X").PadLeft(2, '0') + ib.ToString("X").PadLeft(2, '0') + it.ToString("X").PadLeft(2, '0');
                 txt_pic_add.Text = bmp_Info[scene_id - 1].FileUrl;
                 if (scene_id == 1)
                 {
@@ -129,7 +138,6 @@ namespace RV2000
                             ig = (point_Info[i].FoColor >> 16) & 0xFF;
                             ib = (point_Info[i].FoColor >> 8) & 0xFF;
                             it = (point_Info[i].FoColor) & 0xFF;
-                            txt_pic_ForeColor.Text = ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0');
                             label1.ForeColor = Color.FromArgb(ig, ib, it);
                             // A font size of 0 is replaced with 48 and saved back into point_Info,
                             // so later exports see 48 too.
@@ -187,7 +195,6 @@ namespace RV2000
                             ig = (point_Info[i].FoColor >> 16) & 0xFF;
                             ib = (point_Info[i].FoColor >> 8) & 0xFF;
                             it = (point_Info[i].FoColor) & 0xFF;
-                            txt_pic_ForeColor.Text = ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0');
                             lbl2.ForeColor = Color.FromArgb(ig, ib, it);
                             rr = (point_Info[i].BgColor >> 16) & 0xFF;
                             gg = (point_Info[i].BgColor >> 8) & 0xFF;
@@ -228,7 +235,6 @@ namespace RV2000
                             ig = (point_Info[i].FoColor >> 16) & 0xFF;
                             ib = (point_Info[i].FoColor >> 8) & 0xFF;
                             it = (point_Info[i].FoColor) & 0xFF;
-                            txt_pic_ForeColor.Text = ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0');
                             lbl3.ForeColor = Color.FromArgb(ig, ib, it);
                             rr = (point_Info[i].BgColor >> 16) & 0xFF;
                             gg = (point_Info[i].BgColor >> 8) & 0xFF;
@@ -266,7 +272,6 @@ namespace RV2000
                             ig = (point_Info[i].FoColor >> 16) & 0xFF;
                             ib = (point_Info[i].FoColor >> 8) & 0xFF;
                             it = (point_Info[i].FoColor) & 0xFF;
-                            txt_pic_ForeColor.Text = ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0') + ir.ToString("X").PadLeft(2, '0');
                             lbl4.ForeColor = Color.FromArgb(ig, ib, it);
                             rr = (point_Info[i].BgColor >> 16) & 0xFF;
                             gg = (point_Info[i].BgColor >> 8) & 0xFF;
@@ -329,7 +334,7 @@ namespace RV2000
                         ig = (Info[icon_type, i].FoColor >> 8) & 0xFF;
                         ib = (Info[icon_type, i].FoColor) & 0xFF;
                         label_case.Text = Info[icon_type, i].Content;
-                        txt_pic_ForeColor.Text = ir.ToString("X").PadLeft(2, '0') + ig.ToString("X").PadLeft(2, '0') + ib.ToString("X").PadLeft(2, '0');
+                        txt_icon_forecolor.Text = ir.ToString("X").PadLeft(2, '0') + ig.ToString("X").PadLeft(2, '0') + ib.ToString("X").PadLeft(2, '0');
                         btn_icon_forecolor.BackColor = Color.FromArgb(ir, ig, ib);
                         label_case.ForeColor = Color.FromArgb(ir, ig, ib);
                         rr = (Info[icon_type, i].BgColor >> 16) & 0xFF;
@@ -356,7 +361,7 @@ namespace RV2000
                         label_case.AutoSize = false;
                         label_case.Text = "";
                         // The picture file stays locked while the label holds the image.
-                        label_case.Image = Image.FromFile(Info[icon_type, i].FileUrl);
+                        label_case.Image = LoadPicture(Info[icon_type, i].FileUrl);
                         label_case.Width = Info[icon_type, i].Width;
                         label_case.Height = Info[icon_type, i].Height;
                     }
@@ -374,7 +379,7 @@ namespace RV2000
                         ir = (Info[icon_type, i].FoColor >> 16) & 0xFF;
                         ig = (Info[icon_type, i].FoColor >> 8) & 0xFF;
                         ib = (Info[icon_type, i].FoColor) & 0xFF;
-                        txt_pic_ForeColor.Text = ir.ToString("X").PadLeft(2, '0') + ig.ToString("X").PadLeft(2, '0') + ib.ToString("X").PadLeft(2, '0');
+                        txt_icon_forecolor.Text = ir.ToString("X").PadLeft(2, '0') + ig.ToString("X").PadLeft(2, '0') + ib.ToString("X").PadLeft(2, '0');
                         label_case.BackColor = Color.FromArgb(ir, ig, ib);
                         btn_icon_forecolor.BackColor = Color.FromArgb(ir, ig, ib);
                     }
@@ -462,10 +467,8 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_datatype.Text = combo_DataType.SelectedIndex.ToString();
-                // In this handler PointID is used as a 0-based index, and the label number is
-                // PointID + 1.
-                point_Info[PointID].ShowType = int.Parse(txt_point_datatype.Text);
-                Label label = panel1.Controls["lblShowValue" + (PointID + 1)] as Label;
+                point_Info[PointID - 1].ShowType = int.Parse(txt_point_datatype.Text);
+                Label label = panel1.Controls["lblShowValue" + PointID] as Label;
             }
         }
 
@@ -474,8 +477,8 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_alignid.Text = combo_AlignID.SelectedIndex.ToString();
-                point_Info[PointID].AlignID = int.Parse(txt_point_alignid.Text);
-                Label label_case = panel1.Controls["lblShowValue" + (PointID + 1)] as Label;
+                point_Info[PointID - 1].AlignID = int.Parse(txt_point_alignid.Text);
+                Label label_case = panel1.Controls["lblShowValue" + PointID] as Label;
                 // AutoSize is turned off because an auto-sized label fits its text exactly, and
                 // TextAlign would then have no visible effect.
                 label_case.AutoSize = false;
@@ -607,9 +610,6 @@ namespace RV2000
                         }
                         if (Frm_Main.frmMain.SerialPort1.IsOpen)
                         {
-                            // A threshold of 9 raises the port's DataReceived event only once at
-                            // least 9 bytes are waiting.
-                            Frm_Main.frmMain.SerialPort1.ReceivedBytesThreshold = 9;
                             Frm_Main.frmMain.SerialPort1.Write(bmp_output, 0, 4009);
                             // There is a 50 ms pause after each 4009-byte write before the next
                             // frame.
@@ -625,7 +625,8 @@ namespace RV2000
             if (FreshState == 0)
             {
                 txt_point_id.Text = (comb_Point.SelectedIndex + 1).ToString();
-                point_Info[PointID].ID = int.Parse(txt_point_id.Text);
+                PointID = comb_Point.SelectedIndex + 1;
+                point_Info[PointID - 1].ID = int.Parse(txt_point_id.Text);
                 Get_Point_Info(comb_Point.SelectedIndex);
             }
         }

@@ -12,11 +12,11 @@ namespace RV2000
         {
             // Only the hex tab stays visible while a transfer runs. The picture tabs return when
             // it ends.
-            tab_HEX.Parent = tab_Left;
             tab_BMP1.Parent = null;
             tab_BMP2.Parent = null;
             tab_BMP3.Parent = null;
             tab_BMP4.Parent = null;
+            tab_HEX.Parent = tab_Left;
 
             int myfilesize = BmpData.Length;
             // This is ceiling division into 4096-byte pages. A 5000-byte file gives 2 pages, and

@@ -446,8 +446,8 @@ namespace RV2000
                                     string str1 = Convert.ToString(temp[3 + i * 2], 16).PadLeft(2, '0').ToUpper() +
                                                   Convert.ToString(temp[4 + i * 2], 16).PadLeft(2, '0').ToUpper();
                                     // A 16-bit register is unsigned when DataTypeX is 1. Otherwise
-                                    // 65535 reads as 0, and values from 32768 up have 65535
-                                    // subtracted, so 65534 gives -1 before scaling.
+                                    // 65535 reads as 0, and values from 32768 up are negative
+                                    // (two's complement), so 65534 gives -2 before scaling.
                                     num = Convert.ToInt32(str1.Substring(0, 2) + str1.Substring(2, 2), 16);
                                     if (Channel_button_id == 0)
                                     {
@@ -462,7 +462,7 @@ namespace RV2000
                                             if (num < 32768)
                                                 num *= DataX[i];
                                             else
-                                                num = (num - 65535) * DataX[i];              
+                                                num = (num - 65536) * DataX[i];              
                                         }
                                     }
                                     else
@@ -753,7 +753,7 @@ namespace RV2000
                                         {
                                             codetype = Convert.ToUInt16((temp[9 + offset] << 8) + temp[10 + offset]);
                                             if (codetype < 100 || codetype > 50000)
-                                                codetype_b = 1810;
+                                                codetype = 1810;
 
                                             System_support_typecode_str = codetype.ToString();
                                             System_support_type_str = System_support_typecode_str;
@@ -773,7 +773,7 @@ namespace RV2000
                                             // This range check runs on the previous channel count,
                                             // before the new one is read from the frame.
                                             if (System_sensor_num < 1 || System_sensor_num > ShowPointTotal)
-                                                codetype_b = 2;
+                                                System_sensor_num = 2;
 
                                             System_sensor_num =
                                                 Convert.ToUInt16((temp[11 + offset] << 8) + temp[12 + offset]);
@@ -855,7 +855,7 @@ namespace RV2000
                                                 frmrec.txt_setData7.Text = System_sensor_baudrate.ToString();//显示查询到的传感器波特率
                                                 frmrec.txt_setData8.Text = System_sensor_commmode.ToString();//显示查询到的传感器模式
                                                 frmrec.txt_setData9.Text = System_sensor_commtype.ToString();
-                                                frm485.txt_setData10.Text = System_sensor_uploadtime.ToString();
+                                                frmrec.txt_setData10.Text = System_sensor_uploadtime.ToString();
                                             }
                                             if (System_support_softtype_str == "module")
                                             {
@@ -1155,7 +1155,7 @@ namespace RV2000
                         codetype = Convert.ToUInt16((temp[6] << 8) + temp[7]);
                        
                         if (codetype < 100 || codetype > 50000)
-                            codetype_b = 1810;
+                            codetype = 1810;
                         System_support_typecode_str = codetype.ToString();
                         System_support_type_str = System_support_typecode_str;
                         CurrentProductType = GetTypeFront(System_support_typefront_str) + System_support_type_str + GetSonType(System_support_typeback_str);

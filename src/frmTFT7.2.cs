@@ -478,7 +478,7 @@ namespace RV2000
             if (point_Info[i].ShowType < combo_DataType.Items.Count) combo_DataType.SelectedIndex = point_Info[i].ShowType;//点显示方式
             txt_point_intnum.Text = point_Info[i].IntNum.ToString(); combo_IntNum.SelectedIndex = point_Info[i].IntNum;//整数位置
             txt_point_dotint.Text = point_Info[i].DotNum.ToString(); combo_DotNum.SelectedIndex = point_Info[i].DotNum;//小数位置
-            txt_point_dotint.Text = point_Info[i].SimContent;//演示内容
+            txtColor.Text = point_Info[i].SimContent;//演示内容
             FreshState = 0;
         }
 

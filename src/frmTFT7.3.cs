@@ -144,7 +144,6 @@ namespace RV2000
             // BmpData and the scene path then keep their old values.
             if (ofd.ShowDialog() == DialogResult.OK)
             {
-                txt_PicWidth.Text = ofd.FileName;
                 // Image.FromFile keeps the file locked while the image is in use, and the image
                 // stays in use as the panel background.
                 Image imgOrigin = Image.FromFile(ofd.FileName);

@@ -409,12 +409,14 @@ namespace RV2000
         {
             Language_id = 1;
             ChangeLanguage(Language_id);
+            FreshType();
         }
 
         private void eNGLISHToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Language_id = 2;
             ChangeLanguage(Language_id);
+            FreshType();
         }
         #endregion
         #region 数据接收驱动

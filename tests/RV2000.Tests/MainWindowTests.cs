@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RV2000.Tests
+{
+    /// <summary>The main window's own jobs, with the device stand-in answering.</summary>
+    public class MainWindowTests
+    {
+        private static Label Tile(Frm_Main main, int n)
+        {
+            return App.Get<FrmRs485>(main, "frm485").panel_show.Controls["lblShowValue" + n] as Label;
+        }
+
+        [Fact]
+        public void SearchSwitchesToTheFoundProduct()
+        {
+            using (App app = new App("SM1810B"))
+            {
+                App.Click(app.Main, "ToolStripBtn_Find_Click");
+                Assert.True(App.Until(() => Frm_Main.ActionID == 0 && Frm_Main.System_sensor_num == 4, 5000));
+                Assert.Equal("SM1810B", Frm_Main.CurrentProductType);
+                Assert.Equal("SM1810B", App.Get<ComboBox>(app.Main, "ComboBox_type").Text);
+                Assert.Equal("1810", App.Get<FrmRs485>(app.Main, "frm485").txt_setData4.Text);
+            }
+        }
+
+        [Fact]
+        public void ReadingsShowAndAreRecordedToTheDayFile()
+        {
+            using (App app = new App())
+            {
+                string file = Application.StartupPath + "/data/" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
+                File.Delete(file);
+                App.Click(app.Main, "toolStripBtn_3_Click");
+                Assert.True(App.Until(() => Tile(app.Main, 24).Text != "0"));
+                App.Click(app.Main, "toolStripBtn_3_Click");
+                Assert.True(App.Until(() => File.Exists(file) && File.ReadAllLines(file).Length == 2));
+                string[] row = File.ReadAllLines(file)[1].Split(',');
+                Assert.Equal(25, row.Length);
+                Assert.Equal(Tile(app.Main, 1).Text, row[1]);
+                // 采集模式 turns the recording off
+                App.Click(app.Main, "toolStripBtn_2_Click");
+                App.Click(app.Main, "toolStripBtn_3_Click");
+                App.Pump(1500);
+                Assert.Equal(2, File.ReadAllLines(file).Length);
+            }
+        }
+
+        [Fact]
+        public void CycleRepeatsUntilStopped()
+        {
+            using (App app = new App())
+            {
+                app.Main.Txb_SendCycleTime.Text = "500";
+                App.Click(app.Main, "toolStripBtn_4_Click");
+                App.Pump(2600);
+                App.Click(app.Main, "toolStripBtn_5_Click");
+                int sent = int.Parse(app.Main.LblCounter.Text);
+                Assert.InRange(sent, 3, 7);
+                App.Pump(1200);
+                Assert.Equal(sent.ToString(), app.Main.LblCounter.Text);
+            }
+        }
+
+        [Fact]
+        public void TypeMenuHostsTheScreenAndLanguageSwitchesCaptions()
+        {
+            using (App app = new App())
+            {
+                App.Click(app.Main, "ToolStripMenuItem_can_Click");
+                Panel host = App.Get<Panel>(app.Main, "panel_set");
+                Assert.Same(host, App.Get<FrmCANbus>(app.Main, "frmcan").Parent);
+                Assert.Null(App.Get<FrmRs485>(app.Main, "frm485").Parent);
+                Assert.Contains("SM1810C", App.Get<ComboBox>(app.Main, "ComboBox_type").Items.Cast<object>());
+                App.Click(app.Main, "eNGLISHToolStripMenuItem_Click");
+                Assert.Equal("Once", app.Main.ToolStripBtn_3.Text);
+                App.Click(app.Main, "中文ToolStripMenuItem_Click");
+                Assert.Equal("单次采集", app.Main.ToolStripBtn_3.Text);
+            }
+        }
+
+        [Fact]
+        public void RecordMenuOpensTheDayFileAndFolder()
+        {
+            using (App app = new App())
+            {
+                string log = Application.StartupPath + "/stubs-open.log";
+                File.Delete(log);
+                File.Delete(Application.StartupPath + "/data/" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+                App.Click(app.Main, "toolStripRecord_File_Click");
+                App.Click(app.Main, "toolStripRecord_File_Click");
+                App.Click(app.Main, "toolStripConfig_Folder_Click");
+                Assert.True(App.Until(() => File.Exists(log) && File.ReadAllLines(log).Length == 2));
+                string[] lines = File.ReadAllLines(log);
+                Assert.Contains("notepad.exe", lines[0]);
+                // Mono splits the arguments as a shell does, so the backslashes of the path are lost
+                Assert.EndsWith("data" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt", lines[0]);
+                Assert.EndsWith("explorer.exe " + Application.StartupPath + "data", lines[1]);
+            }
+        }
+
+        [Fact]
+        public void OpacityTrayRestoreAndQuit()
+        {
+            using (App app = new App())
+            {
+                ToolStripMenuItem half = App.Get<ToolStripMenuItem>(app.Main, "tsm_Opacity50Percent1");
+                half.PerformClick();
+                Assert.Equal(0.5, app.Main.Opacity, 2);
+                NotifyIcon tray = App.Get<NotifyIcon>(app.Main, "NotifyIcon1");
+                app.Main.Hide();
+                tray.Visible = true;
+                App.Call(app.Main, "notifyIcon1_MouseClick", tray, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Assert.True(app.Main.Visible);
+                Assert.False(tray.Visible);
+                App.Click(app.Main, "ToolStripBtn_quit_Click");
+                Assert.True(app.Main.IsDisposed || !app.Main.Visible);
+            }
+        }
+    }
+}
