@@ -55,9 +55,9 @@ namespace RV2000
                 if (SerialPort1.IsOpen)
                 {
                     if (BaudRate.SelectedIndex < 6) Delay(5);
-                    // For these function codes, data is handed to ComProcess only when more than
-                    // 2047 bytes are waiting; smaller amounts leave the loop and stay unread.
-                    if (RTU.FunctionCode == 39 || RTU.FunctionCode == ShowPointTotal)
+                    // For record pages (function 39), data is handed to ComProcess only when more
+                    // than 2047 bytes are waiting; smaller amounts leave the loop and stay unread.
+                    if (RTU.FunctionCode == 39)
                     {
                         do
                         {

@@ -174,13 +174,13 @@ namespace RV2000
                         {
                             // Bytes 4 to 5 give pages done and bytes 2 to 3 give the total. The
                             // value must not exceed the maximum, or ProgressBar throws.
-                            int pageAllNum = temp[4] * 0xff + temp[5];
+                            int pageAllNum = temp[4] * 256 + temp[5];
                             for (byte i = 0; i < CR.dataleng; i++)
                             {
                                 DGVD.Data += temp[i].ToString("X").PadLeft(2, '0') + " ";//接收数据与主窗口处的一致附上结尾空格
                             }
                             frmtft7.txtDebug.AppendText(DGVD.Data.ToString());
-                            frmtft7.progressBar1.Maximum = temp[2] * 0xff + temp[3];
+                            frmtft7.progressBar1.Maximum = temp[2] * 256 + temp[3];
                             frmtft7.progressBar1.Value = pageAllNum;
                             frmtft7.lbldoPage.Text = pageAllNum.ToString();
                         }

@@ -19,6 +19,7 @@ namespace RV2000.Tests
 
         public App(string product = "SM9999B", bool keepConfig = false, string records = null)
         {
+            // the program keeps config.ini at BaseDirectory + "config.ini", as here
             if (!keepConfig) File.Delete(Dir + "config.ini");
             string root = Dir;
             while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
@@ -26,8 +27,10 @@ namespace RV2000.Tests
             device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --link COM7 --product " + product +
                 (records == null ? "" : " --records \"" + records + "\""))
             { WorkingDirectory = Dir, UseShellExecute = false, RedirectStandardOutput = true });
-            Until(() => File.Exists(Dir + "COM7"), 5000);
-            Frm_Main.CurrentFormKey = "B";
+            Until(() => File.Exists(Path.Combine(Dir, "COM7")), 5000);
+            // A new process starts with the program's statics as declared
+            foreach (Type t in new[] { typeof(Frm_Main), typeof(RTU), typeof(ASC), typeof(FrmRecords), typeof(FrmTFT7) })
+                t.TypeInitializer.Invoke(null, null);
             Main = new Frm_Main();
             Main.Show();
             Pump(300);
@@ -79,7 +82,7 @@ namespace RV2000.Tests
             Main.Dispose();
             device.Kill();
             device.WaitForExit();
-            File.Delete(Dir + "COM7");
+            File.Delete(Path.Combine(Dir, "COM7"));
         }
     }
 }
