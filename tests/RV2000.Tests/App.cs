@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -14,8 +16,11 @@ namespace RV2000.Tests
     public sealed class App : IDisposable
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
-        private readonly Process device;
+        public readonly Process Device;
         public readonly Frm_Main Main;
+        /// <summary>The texts of the message boxes shown, each answered with Cancel.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
 
         public App(string product = "SM9999B", bool keepConfig = false, string records = null)
         {
@@ -24,16 +29,29 @@ namespace RV2000.Tests
             string root = Dir;
             while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
             string script = Path.Combine(root, "stubs/device/device.py");
-            device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --link COM7 --product " + product +
+            Device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --link COM7 --product " + product +
                 (records == null ? "" : " --records \"" + records + "\""))
             { WorkingDirectory = Dir, UseShellExecute = false, RedirectStandardOutput = true });
             Until(() => File.Exists(Path.Combine(Dir, "COM7")), 5000);
             // A new process starts with the program's statics as declared
             foreach (Type t in new[] { typeof(Frm_Main), typeof(RTU), typeof(ASC), typeof(FrmRecords), typeof(FrmTFT7) })
                 t.TypeInitializer.Invoke(null, null);
+            Messages.Clear();
+            answer.Tick += Answer;
+            answer.Start();
             Main = new Frm_Main();
             Main.Show();
             Pump(300);
+        }
+
+        private static void Answer(object sender, EventArgs e)
+        {
+            foreach (Form f in new ArrayList(Application.OpenForms))
+            {
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                Messages.Add(Get<string>(f, "msgbox_text"));
+                f.DialogResult = DialogResult.Cancel;
+            }
         }
 
         /// <summary>Runs the message loop for ms milliseconds.</summary>
@@ -80,8 +98,9 @@ namespace RV2000.Tests
         {
             Main.Close();
             Main.Dispose();
-            device.Kill();
-            device.WaitForExit();
+            answer.Dispose();
+            Device.Kill();
+            Device.WaitForExit();
             File.Delete(Path.Combine(Dir, "COM7"));
         }
     }

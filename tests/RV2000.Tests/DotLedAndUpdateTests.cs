@@ -72,5 +72,18 @@ namespace RV2000.Tests
                 Assert.Empty(files);
             });
         }
+
+        [Fact]
+        public void TheHelpMenuChecksAgainstTheServer()
+        {
+            using (App app = new App())
+            {
+                File.Delete(Path.Combine(App.Dir, "UpdateList.xml"));
+                WithServer("1.21.5.20", () => App.Click(app.Main, "toolStripHelp_checksoft_Click"));
+                Assert.True(App.Until(() => App.Messages.Count == 1));
+                Assert.Equal("本软件已是最新版本，需无升级!", App.Messages[0]);
+                Assert.True(File.Exists(Path.Combine(App.Dir, "UpdateList.xml")));
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -24,6 +25,20 @@ namespace RV2000.Tests
                 Assert.Equal("SM1810B", Frm_Main.CurrentProductType);
                 Assert.Equal("SM1810B", App.Get<ComboBox>(app.Main, "ComboBox_type").Text);
                 Assert.Equal("1810", App.Get<FrmRs485>(app.Main, "frm485").txt_setData4.Text);
+            }
+        }
+
+        [Fact]
+        public void AnUnansweredSearchEndsWithAMessage()
+        {
+            using (App app = new App())
+            {
+                Process.Start("kill", "-STOP " + app.Device.Id).WaitForExit();
+                App.Click(app.Main, "ToolStripBtn_Find_Click");
+                Assert.True(App.Until(() => App.Messages.Count > 0));
+                Process.Start("kill", "-CONT " + app.Device.Id).WaitForExit();
+                Assert.Equal("未搜索到设备", App.Messages[0]);
+                Assert.Equal("SM9999B", Frm_Main.CurrentProductType);
             }
         }
 

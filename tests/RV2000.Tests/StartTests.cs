@@ -76,5 +76,18 @@ namespace RV2000.Tests
                 Assert.Equal("COM7 Serial Port", app.Main.Cmb_SerialPortIndex.Items[0]);
             }
         }
+
+        [Fact]
+        public void APortThatDoesNotOpenShowsTheCodesMessage()
+        {
+            using (App app = new App())
+            {
+                App.Click(app.Main, "Btn_SerialPortOpen_Click");
+                app.Main.Cmb_SerialPortIndex.Text = "COM9 Serial Port";
+                App.Click(app.Main, "Btn_SerialPortOpen_Click");
+                Assert.False(app.Main.SerialPort1.IsOpen);
+                Assert.Equal(new[] { "串口打开失败,请检查" }, App.Messages);
+            }
+        }
     }
 }
