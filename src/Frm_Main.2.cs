@@ -621,8 +621,8 @@ namespace RV2000
                 {
                     this.Width = 1034;
                     this.Height = 747;
-                    panel_set.Width = this.Width - 12;
-                    panel_set.Height = this.Height - 20;
+                    panel_set.Width = this.Width - 16;
+                    panel_set.Height = 619;
                     frmrec.ResizeDO(FormState, panel_set.Width, panel_set.Height);
 
                 }

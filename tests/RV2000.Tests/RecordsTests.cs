@@ -35,11 +35,11 @@ namespace RV2000.Tests
             return App.Get<Button>(rec, name);
         }
 
-        /// <summary>One record as the recorder stores it: 23 21 NN, 3-byte id, 6 time bytes, 16-bit values.</summary>
-        private static string Record(int id, string time, int value, int channels = 24)
+        /// <summary>One record of 24 channels as the recorder stores it: 23 21 18, 3-byte id, 6 time bytes, 16-bit values.</summary>
+        private static string Record(int id, string time, int value)
         {
-            StringBuilder sb = new StringBuilder(string.Format("23 21 {0:X2} {1:X2} {2:X2} {3:X2} {4} ", channels, id >> 16 & 255, id >> 8 & 255, id & 255, time));
-            for (int j = 0; j < channels; j++) sb.AppendFormat("{0:X2} {1:X2} ", value >> 8, value & 255);
+            StringBuilder sb = new StringBuilder(string.Format("23 21 18 {0:X2} {1:X2} {2:X2} {3} ", id >> 16 & 255, id >> 8 & 255, id & 255, time));
+            for (int j = 0; j < 24; j++) sb.AppendFormat("{0:X2} {1:X2} ", value >> 8, value & 255);
             return sb.ToString();
         }
 
