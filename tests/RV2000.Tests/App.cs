@@ -17,6 +17,7 @@ namespace RV2000.Tests
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
         public readonly Process Device;
+        private readonly Process socat;
         public readonly Frm_Main Main;
         /// <summary>The texts of the message boxes shown, each answered with Cancel.</summary>
         public static readonly List<string> Messages = new List<string>();
@@ -28,11 +29,16 @@ namespace RV2000.Tests
             if (!keepConfig) File.Delete(Dir + "config.ini");
             string root = Dir;
             while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
-            string script = Path.Combine(root, "stubs/device/device.py");
-            Device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --link COM7 --product " + product +
-                (records == null ? "" : " --records \"" + records + "\""))
+            // socat's pseudo-terminal pair: COM7 for the program, device-end for the device (stubs/device/<product>.map)
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=COM7 pty,raw,echo=0,link=device-end")
+            { WorkingDirectory = Dir, UseShellExecute = false });
+            Until(() => File.Exists(Path.Combine(Dir, "COM7")) && File.Exists(Path.Combine(Dir, "device-end")), 5000);
+            string[] args = product.Split(new[] { ' ' }, 2);
+            string dev = Path.Combine(root, "stubs/device/");
+            Device = Process.Start(new ProcessStartInfo("mono", "\"" + dev + "bin/Debug/net48/Device.exe\" --port device-end --map \"" +
+                dev + args[0] + ".map\"" + (args.Length > 1 ? " " + args[1] : "") + (records == null ? "" : " --records \"" + records + "\""))
             { WorkingDirectory = Dir, UseShellExecute = false, RedirectStandardOutput = true });
-            Until(() => File.Exists(Path.Combine(Dir, "COM7")), 5000);
+            Device.StandardOutput.ReadLine();   // its first line: the port is open
             // A new process starts with the program's statics as declared
             foreach (Type t in new[] { typeof(Frm_Main), typeof(RTU), typeof(ASC), typeof(FrmRecords), typeof(FrmTFT7) })
                 t.TypeInitializer.Invoke(null, null);
@@ -101,7 +107,10 @@ namespace RV2000.Tests
             answer.Dispose();
             Device.Kill();
             Device.WaitForExit();
+            socat.Kill();
+            socat.WaitForExit();
             File.Delete(Path.Combine(Dir, "COM7"));
+            File.Delete(Path.Combine(Dir, "device-end"));
         }
     }
 }
