@@ -22,10 +22,29 @@ namespace RV2000
 
         #region 适配器设置
         /// <summary>
-        /// 发送01基本设置帧，适配器回复01状态帧，Show_CAN_Info(1) 显示其中的速率
+        /// 按 CAN速率 发送01基本设置帧，适配器回复01状态帧，Show_CAN_Info(1) 显示其中的速率
         /// </summary>
         public void Read_rate(object sender, EventArgs e)
         {
+            // 适配器时钟 36MHz：速率 = 36000K / (BRP × (1 + tBS1 + tBS2))；tBS2 为 2，取使 BRP 为整数的最小 tBS1
+            double rate;
+            if (double.TryParse(cob_base_rate.Text, out rate) && rate > 0)
+            {
+                for (byte bs1 = 3; bs1 < 16; bs1++)
+                {
+                    double brp = 36000 / (rate * (3 + bs1));
+                    if (Math.Abs(brp - Math.Round(brp)) < brp / 100)
+                    {
+                        int b = (int)Math.Round(brp);
+                        BFS.tBS1 = bs1;
+                        BFS.tBS2 = 2;
+                        BFS.BRP_H = (byte)(b >> 8);
+                        BFS.BRP_L = (byte)b;
+                        break;
+                    }
+                }
+            }
+            RTU.FunctionCode = BFS.FunctionCode;
             byte[] frame = new byte[30];
             frame[0] = BFS.SendHead0;
             frame[1] = BFS.SendHead1;
@@ -107,6 +126,7 @@ namespace RV2000
             PutWord(frame, 7, dlc);     //数据长度
             PutWord(frame, 11, tdhr);   //数据4..7
             PutWord(frame, 15, tdlr);   //数据0..3
+            RTU.FunctionCode = CS.FunctionCode;
             if (!SendFrame(frame, CS.SendTail))
                 return;
             Frm_Main.Can_FrameID = (int)id;

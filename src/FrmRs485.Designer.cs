@@ -169,23 +169,28 @@ namespace RV2000
             this.tabPagePoint.Name = "tabPagePoint";
             this.tabPagePoint.Text = "测点校正";
             this.tabPagePoint.UseVisualStyleBackColor = true;
+            this.tabPagePoint.AutoScroll = true;
             this.lblRef1.Location = new System.Drawing.Point(5, 12);
             this.lblRef1.Name = "lblRef1";
             this.lblRef1.Size = new System.Drawing.Size(65, 18);
             this.lblRef1.Text = "参考值1";
             this.txt_RefValue1.Location = new System.Drawing.Point(72, 8);
             this.txt_RefValue1.Name = "txt_RefValue1";
-            this.txt_RefValue1.Size = new System.Drawing.Size(100, 21);
+            this.txt_RefValue1.Size = new System.Drawing.Size(70, 21);
+            AddReadButton(this.tabPagePoint, "btn_ReadRef", 1, 144, 6, 42, this.btn_ReadRef_Click);
             this.lblRef2.Location = new System.Drawing.Point(190, 12);
             this.lblRef2.Name = "lblRef2";
             this.lblRef2.Size = new System.Drawing.Size(65, 18);
             this.lblRef2.Text = "参考值2";
             this.txt_RefValue2.Location = new System.Drawing.Point(257, 8);
             this.txt_RefValue2.Name = "txt_RefValue2";
-            this.txt_RefValue2.Size = new System.Drawing.Size(100, 21);
+            this.txt_RefValue2.Size = new System.Drawing.Size(70, 21);
+            AddReadButton(this.tabPagePoint, "btn_ReadRef", 2, 329, 6, 42, this.btn_ReadRef_Click);
             this.lblPoint.Location = new System.Drawing.Point(5, 60);
             this.lblPoint.Name = "lblPoint";
-            this.lblPoint.Size = new System.Drawing.Size(130, 18);
+            this.lblPoint.Size = new System.Drawing.Size(62, 18);
+            this.btn_ReadPoint0 = AddReadButton(this.tabPagePoint, "btn_ReadPoint", 0, 68, 56, 68, this.btn_ReadPoint_Click);
+            this.btn_ReadPoint0.Text = "全部读取";
             this.lblPoint.Text = "测点数据";
             this.tabPagePoint.Controls.Add(this.lblRef1);
             this.tabPagePoint.Controls.Add(this.txt_RefValue1);
@@ -195,42 +200,46 @@ namespace RV2000
             this.tabPagePoint.Controls.Add(this.groupBox_Mul);
             this.groupBox_Mul.Location = new System.Drawing.Point(140, 40);
             this.groupBox_Mul.Name = "groupBox_Mul";
-            this.groupBox_Mul.Size = new System.Drawing.Size(245, 16 * 24 + 48);
+            this.groupBox_Mul.Size = new System.Drawing.Size(226, ShowTotal * 24 + 48);
             this.groupBox_Mul.Text = "多点校正";
-            this.lblLow.Location = new System.Drawing.Point(10, 20);
+            this.lblLow.Location = new System.Drawing.Point(8, 20);
             this.lblLow.Name = "lblLow";
-            this.lblLow.Size = new System.Drawing.Size(105, 18);
+            this.lblLow.Size = new System.Drawing.Size(60, 18);
+            AddReadButton(this.groupBox_Mul, "btn_ReadRef", 3, 66, 14, 45, this.btn_ReadRef_Click);
             this.lblLow.Text = "低值";
-            this.lblHigh.Location = new System.Drawing.Point(125, 20);
+            this.lblHigh.Location = new System.Drawing.Point(116, 20);
             this.lblHigh.Name = "lblHigh";
-            this.lblHigh.Size = new System.Drawing.Size(105, 18);
+            this.lblHigh.Size = new System.Drawing.Size(60, 18);
+            AddReadButton(this.groupBox_Mul, "btn_ReadRef", 4, 174, 14, 45, this.btn_ReadRef_Click);
             this.lblHigh.Text = "高值";
             this.groupBox_Mul.Controls.Add(this.lblLow);
             this.groupBox_Mul.Controls.Add(this.lblHigh);
-            for (int i = 1; i <= 16; i++)
+            for (int i = 1; i <= ShowTotal; i++)
             {
                 int y = 40 + (i - 1) * 24;
+                TextBox txtLow = new TextBox();
+                txtLow.Location = new Point(8, y);
+                txtLow.Name = "txt_LowValue" + i.ToString();
+                txtLow.Size = new Size(100, 21);
+                TextBox txtHigh = new TextBox();
+                txtHigh.Location = new Point(116, y);
+                txtHigh.Name = "txt_HighValue" + i.ToString();
+                txtHigh.Size = new Size(100, 21);
+                this.groupBox_Mul.Controls.Add(txtLow);
+                this.groupBox_Mul.Controls.Add(txtHigh);
+                if (i > 16) continue;
                 Label lblP = new Label();
                 lblP.Location = new Point(5, y + 43);
                 lblP.Name = "lblP" + i.ToString();
-                lblP.Size = new Size(32, 18);
+                lblP.Size = new Size(28, 18);
                 lblP.Text = i.ToString() + "#";
                 TextBox textP = new TextBox();
-                textP.Location = new Point(38, y + 40);
+                textP.Location = new Point(33, y + 40);
                 textP.Name = "textP" + i.ToString();
-                textP.Size = new Size(96, 21);
-                TextBox txtLow = new TextBox();
-                txtLow.Location = new Point(10, y);
-                txtLow.Name = "txt_LowValue" + i.ToString();
-                txtLow.Size = new Size(105, 21);
-                TextBox txtHigh = new TextBox();
-                txtHigh.Location = new Point(125, y);
-                txtHigh.Name = "txt_HighValue" + i.ToString();
-                txtHigh.Size = new Size(105, 21);
+                textP.Size = new Size(68, 21);
                 this.tabPagePoint.Controls.Add(lblP);
                 this.tabPagePoint.Controls.Add(textP);
-                this.groupBox_Mul.Controls.Add(txtLow);
-                this.groupBox_Mul.Controls.Add(txtHigh);
+                AddReadButton(this.tabPagePoint, "btn_ReadPoint", i, 101, y + 39, 38, this.btn_ReadPoint_Click);
             }
             // 
             // panel_show：通道显示块 lblShowTitleN / lblShowValueN / lblShowUnitN
@@ -415,6 +424,23 @@ namespace RV2000
         }
 
         /// <summary>
+        /// 读取按钮 name+tag（测点校正页），Tag 为按钮序号
+        /// </summary>
+        private Button AddReadButton(Control parent, string name, int tag, int x, int y, int w, System.EventHandler click)
+        {
+            Button btn = new Button();
+            btn.Location = new Point(x, y);
+            btn.Name = name + tag.ToString();
+            btn.Size = new Size(w, 24);
+            btn.Tag = tag.ToString();
+            btn.Text = "读取";
+            btn.UseVisualStyleBackColor = true;
+            btn.Click += click;
+            parent.Controls.Add(btn);
+            return btn;
+        }
+
+        /// <summary>
         /// 联网状态行：名称标签 lbl_Net_X 与文本框 txt_Net_X
         /// </summary>
         private TextBox AddNetRow(string name, int y)
@@ -475,6 +501,7 @@ namespace RV2000
         public System.Windows.Forms.TextBox txt_RefValue1;
         public System.Windows.Forms.TextBox txt_RefValue2;
         private System.Windows.Forms.Label lblPoint;
+        private System.Windows.Forms.Button btn_ReadPoint0;
         public System.Windows.Forms.GroupBox groupBox_Mul;
         private System.Windows.Forms.Label lblLow;
         private System.Windows.Forms.Label lblHigh;

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
@@ -24,6 +24,10 @@ namespace RV2000
         /// </summary>
         private static readonly ushort[] NetAddr = { 0x8E, 0x9E, 0xAE, 0xBE, 0xC6, 0xCE };
         private static readonly byte[] NetLen = { 32, 32, 32, 16, 16, 16 };
+        /// <summary>
+        /// 测点1..16 的起始寄存器地址，每个测点 2 个寄存器（4 字节）
+        /// </summary>
+        private const ushort PointAddr = 0xE0;
         private int View_h;
         private int View_w;
         public List<float> x1 = new List<float>();
@@ -68,21 +72,56 @@ namespace RV2000
             Once_Run();
         }
 
-        //读取全部通道：功能码3，起始地址0，长度为通道数
+        //读取全部通道：功能码3，起始地址0，长度为通道数；普通采集退出测点校正
         public void Once_Run()
+        {
+            Frm_Main.Channel_button_id = 0;
+            Read_Channels(0);
+        }
+
+        private void Read_Channels(int actionId)
         {
             Frm_Main.ErrorCounter++;
             if (Frm_Main.ErrorCounter > 3)
                 Frm_Main.frmMain.OvalShape1.BackColor = Color.Red;
             else
                 Frm_Main.frmMain.OvalShape1.BackColor = Color.Yellow;
-            Frm_Main.ActionID = 0;
+            Frm_Main.ActionID = actionId;
             RTU.SendID = Frm_Main.DoAddressID;
             RTU.FunctionCode = 3;
             RTU.StartAddrH = (Byte)0;
             RTU.StartAddrL = (Byte)0;
             RTU.DataLengH = (Byte)0;
             RTU.DataLengL = Convert.ToByte(Frm_Main.System_sensor_num);
+            Rtu_Send();
+        }
+
+        /// <summary>
+        /// 测点校正：Tag 1/2 读参考值1/2（ActionID 20），Tag 3/4 读各通道低值/高值（ActionID 21），均为全部通道的读取
+        /// </summary>
+        private void btn_ReadRef_Click(object sender, EventArgs e)
+        {
+            int tag = Convert.ToInt32(((Button)sender).Tag);
+            Frm_Main.Channel_button_id = tag;
+            Frm_Main.CurrentDoID = 2 - tag % 2;
+            Read_Channels(tag <= 2 ? 20 : 21);
+        }
+
+        /// <summary>
+        /// 读测点：Tag 为测点号时读该测点的 4 字节（ActionID 22），Tag 0 读全部16个测点（ActionID 23）
+        /// </summary>
+        private void btn_ReadPoint_Click(object sender, EventArgs e)
+        {
+            int tag = Convert.ToInt32(((Button)sender).Tag);
+            Frm_Main.ActionID = (tag > 0) ? 22 : 23;
+            Frm_Main.CurrentTagIndex = tag;
+            ushort addr = (ushort)(PointAddr + (tag > 0 ? (tag - 1) * 2 : 0));
+            RTU.SendID = Frm_Main.DoAddressID;
+            RTU.FunctionCode = 3;
+            RTU.StartAddrH = (Byte)(addr >> 8);
+            RTU.StartAddrL = (Byte)(addr & 0xFF);
+            RTU.DataLengH = (Byte)0;
+            RTU.DataLengL = (Byte)((tag > 0) ? 2 : 32);
             Rtu_Send();
         }
 
@@ -433,6 +472,7 @@ namespace RV2000
                 groupBox_Mul.Text = "多点校正";
                 lblLow.Text = "低值";
                 lblHigh.Text = "高值";
+                btn_ReadPoint0.Text = "全部读取";
                 debug_group.Text = "调试信息";
                 checkHEX.Text = "HEX显示";
                 chk_ifShowTime.Text = "显示时间";
@@ -472,6 +512,7 @@ namespace RV2000
                 groupBox_Mul.Text = "Multi-point calibration";
                 lblLow.Text = "Low value";
                 lblHigh.Text = "High value";
+                btn_ReadPoint0.Text = "Read all";
                 debug_group.Text = "Debug";
                 checkHEX.Text = "HEX";
                 chk_ifShowTime.Text = "Add time";
@@ -489,6 +530,10 @@ namespace RV2000
                 Control[] btnsettmp = this.Controls.Find("btn_sysSet" + i.ToString(), true);
                 if (btnrtutmp.Length > 0) btnrtutmp[0].Text = (lanid == 2) ? "Read" : "读取";
                 if (btnsettmp.Length > 0) btnsettmp[0].Text = (lanid == 2) ? "Write" : "设置";
+                Control[] btnpoint = this.Controls.Find("btn_ReadPoint" + i.ToString(), true);
+                if (btnpoint.Length > 0) btnpoint[0].Text = (lanid == 2) ? "Read" : "读取";
+                Control[] btnref = this.Controls.Find("btn_ReadRef" + i.ToString(), true);
+                if (btnref.Length > 0) btnref[0].Text = (lanid == 2) ? "Read" : "读取";
             }
         }
 

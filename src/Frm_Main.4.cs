@@ -123,8 +123,6 @@ namespace RV2000
             {
                 System.IO.Directory.CreateDirectory(filePath);
             }
-            // Creating the file writes only the header line. The reading passed on that call is
-            // not logged.
             if (!File.Exists(filePath + strPath)) //判断是否存在文件名为路径+时间的文件
             {
                 FileStream fs = new FileStream(filePath + strPath, FileMode.Create, FileAccess.Write);
@@ -133,6 +131,7 @@ namespace RV2000
                 long pos = fs.Length;
                 fs.Seek(pos, SeekOrigin.End);        //将文件的当前位置设置为文件的末尾 
                 m_streamWriter.WriteLine(strTitle);
+                m_streamWriter.WriteLine(RecData);
                 m_streamWriter.Close();
                 fs.Close();//写入完关闭流
             }

@@ -78,7 +78,9 @@ namespace RV2000
             if (System_support_brand_str.Trim() == "") System_support_brand_str = "MIDAVEL";
             if (System_support_type_str.Trim() != "") CurrentProductType = System_support_type_str;
 
-            System_com_baudrate = int.Parse(System_com_baudrate_str);
+            // CAN 模式下 com_baudrate 为 CAN 链路速率（Changefig_Click），串口固定 115200
+            bool can = System_support_softtype_str == "can";
+            System_com_baudrate = can ? 115200 : int.Parse(System_com_baudrate_str);
             System_com_databits = int.Parse(System_com_databits_str);
             Language_id = System_language_id;
             System_sensor_num = int.Parse(System_sensor_num_str);
@@ -94,7 +96,8 @@ namespace RV2000
                 System_Point[i] = Sys_Point[i] == null ? "" : Sys_Point[i].ToString();
             }
 
-            BaudRate.Text = System_com_baudrate_str;
+            BaudRate.Text = can ? "115200" : System_com_baudrate_str;
+            BaudRate.Enabled = !can;
             DataBit.Text = System_com_databits_str;
             StopBit.Text = System_com_stopbit_str;
             comCheck.Text = System_com_check_str;

@@ -465,13 +465,8 @@ namespace RV2000
                                                 num = (num - 65536) * DataX[i];              
                                         }
                                     }
-                                    else
-                                    {
-                                        if (i < SupportSensors)
-                                            num *= DataX[i];
-                                    }
                                 }
-                                // In calibration mode (Channel_button_id > 0) readings go to the
+                                // In calibration mode (Channel_button_id > 0) raw readings go to the
                                 // reference boxes chosen by ActionID and CurrentDoID, not to the
                                 // channel labels.
                                 if (Channel_button_id > 0)//测点校正下数值赋值
@@ -861,7 +856,7 @@ namespace RV2000
                                             {
                                                 frm485.com_modbus_add.Text = System_sensor_address.ToString("X").PadLeft(2, '0');
                                                 frm485.txt_setData1.Text = System_support_ver_str;//显示查询到的传感器版本
-                                                frm485.txt_setData2.Text = "444";
+                                                frm485.txt_setData2.Text = codetype_f.ToString();
                                                 frm485.txt_setData3.Text = System_support_typefront_str;
                                                 frm485.txt_setData4.Text = System_support_typecode_str;//显示查询到的传感器类型
                                                 frm485.txt_setData5.Text = System_sensor_num_str;//显示查询到的传感器通道数
