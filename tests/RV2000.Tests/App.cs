@@ -16,25 +16,27 @@ namespace RV2000.Tests
     public sealed class App : IDisposable
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        /// <summary>The repository: the folder above Dir that holds stubs/.</summary>
+        public static readonly string Root = FindRoot();
         public readonly Process Device;
         private readonly Process socat;
         public readonly Frm_Main Main;
         /// <summary>The texts of the message boxes shown, each answered with Cancel.</summary>
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>The file name typed into the next open or save dialog, which is then confirmed.</summary>
+        public static string FileAnswer;
         private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
 
         public App(string product = "SM9999B", bool keepConfig = false, string records = null)
         {
             // the program keeps config.ini at BaseDirectory + "config.ini", as here
             if (!keepConfig) File.Delete(Dir + "config.ini");
-            string root = Dir;
-            while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
             // socat's pseudo-terminal pair: COM7 for the program, device-end for the device (stubs/device/<product>.map)
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=COM7 pty,raw,echo=0,link=device-end")
             { WorkingDirectory = Dir, UseShellExecute = false });
             Until(() => File.Exists(Path.Combine(Dir, "COM7")) && File.Exists(Path.Combine(Dir, "device-end")), 5000);
             string[] args = product.Split(new[] { ' ' }, 2);
-            string dev = Path.Combine(root, "stubs/device/");
+            string dev = Path.Combine(Root, "stubs/device/");
             Device = Process.Start(new ProcessStartInfo("mono", "\"" + dev + "bin/Debug/net48/Device.exe\" --port device-end --map \"" +
                 dev + args[0] + ".map\"" + (args.Length > 1 ? " " + args[1] : "") + (records == null ? "" : " --records \"" + records + "\""))
             { WorkingDirectory = Dir, UseShellExecute = false, RedirectStandardOutput = true });
@@ -50,10 +52,26 @@ namespace RV2000.Tests
             Pump(300);
         }
 
+        private static string FindRoot()
+        {
+            string root = Dir;
+            while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            return root;
+        }
+
         private static void Answer(object sender, EventArgs e)
         {
             foreach (Form f in new ArrayList(Application.OpenForms))
             {
+                if (f.GetType().Name == "DialogForm" && FileAnswer != null)
+                {
+                    // Mono's file dialog: its name box, then its open/save button
+                    FileDialog d = Get<FileDialog>(f, "owner");
+                    const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(d)).Text = FileAnswer;
+                    FileAnswer = null;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", own).Invoke(d, new object[] { d, EventArgs.Empty });
+                }
                 if (f.GetType().Name != "MessageBoxForm") continue;
                 Messages.Add(Get<string>(f, "msgbox_text"));
                 f.DialogResult = DialogResult.Cancel;
@@ -95,9 +113,18 @@ namespace RV2000.Tests
             return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
         }
 
-        public static void Click(object o, string handler)
+        /// <summary>
+        /// Clicks the button or menu item of that name on the form, as a user does: the handler
+        /// its Click event is wired to runs.
+        /// </summary>
+        public static void Click(Control form, string name)
         {
-            Call(o, handler, o, EventArgs.Empty);
+            FieldInfo f = form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            object c = f != null ? f.GetValue(form) : form.Controls.Find(name, true)[0];
+            if (c is ToolStripItem)
+                ((ToolStripItem)c).PerformClick();
+            else
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         public void Dispose()

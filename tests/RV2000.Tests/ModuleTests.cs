@@ -8,11 +8,6 @@ namespace RV2000.Tests
     /// <summary>The module screen: settings rows, Modbus ASCII, signed channel values.</summary>
     public class ModuleTests
     {
-        private static void Row(FrmRs485 rs, string handler, string button)
-        {
-            App.Call(rs, handler, rs.Controls.Find(button, true)[0], EventArgs.Empty);
-        }
-
         private static TextBox Box(FrmRs485 rs, int tag)
         {
             return rs.Controls.Find("txt_setData" + tag, true)[0] as TextBox;
@@ -25,10 +20,10 @@ namespace RV2000.Tests
             {
                 FrmRs485 rs = App.Get<FrmRs485>(app.Main, "frm485");
                 Box(rs, 11).Text = "-10";
-                Row(rs, "btn_sysSet1_Click", "btn_sysSet11");
+                App.Click(rs, "btn_sysSet11");
                 App.Pump(800);
                 Box(rs, 11).Text = "";
-                Row(rs, "btn_Send1_Click", "btn_Send11");
+                App.Click(rs, "btn_Send11");
                 Assert.True(App.Until(() => Box(rs, 11).Text == "-10"));
             }
         }
@@ -40,10 +35,10 @@ namespace RV2000.Tests
             {
                 FrmRs485 rs = App.Get<FrmRs485>(app.Main, "frm485");
                 rs.txt_setData45.Text = "mqtt.example";
-                Row(rs, "btn_sysSet1_Click", "btn_sysSet45");
+                App.Click(rs, "btn_sysSet45");
                 App.Pump(800);
                 rs.txt_setData45.Text = "";
-                Row(rs, "btn_Send1_Click", "btn_Send45");
+                App.Click(rs, "btn_Send45");
                 Assert.True(App.Until(() => rs.txt_setData45.Text.TrimEnd('\0') == "mqtt.example"));
             }
         }
@@ -60,10 +55,43 @@ namespace RV2000.Tests
                 Assert.Equal((byte)'E', rs.HighByte_To_ASC(lrc));
                 Assert.Equal((byte)'4', rs.LowByte_To_ASC(lrc));
                 rs.Chk_ifAscii.Checked = true;
-                rs.Once_Run();
+                App.Click(app.Main, "ToolStripBtn_3");
                 Label last = rs.panel_show.Controls["lblShowValue24"] as Label;
                 Assert.True(App.Until(() => last.Text != "0"));
                 Assert.InRange(float.Parse(last.Text), 19.0f, 31.0f);
+            }
+        }
+
+        [Fact]
+        public void CalibrationTabReadsChannelsAndPoints()
+        {
+            using (App app = new App())
+            {
+                FrmRs485 rs = App.Get<FrmRs485>(app.Main, "frm485");
+                Label tile = rs.panel_show.Controls["lblShowValue1"] as Label;
+                rs.tabControl_left.SelectedIndex = 1;
+                // 参考值2: the last channel's raw register (the stand-in's channels read 200..300)
+                App.Click(rs, "btn_ReadRef2");
+                Assert.True(App.Until(() => rs.txt_RefValue2.Text != ""));
+                Assert.InRange(int.Parse(rs.txt_RefValue2.Text), 200, 300);
+                Assert.Equal("", rs.txt_RefValue1.Text);
+                // 低值: every channel into its own box, the tiles untouched
+                App.Click(rs, "btn_ReadRef3");
+                TextBox low24 = rs.groupBox_Mul.Controls["txt_LowValue24"] as TextBox;
+                Assert.True(App.Until(() => low24.Text != ""));
+                Assert.InRange(int.Parse(low24.Text), 200, 300);
+                Assert.Equal("", rs.groupBox_Mul.Controls["txt_HighValue1"].Text);
+                Assert.Equal("0", tile.Text);
+                // one point (3), then all 16: registers 224.. hold point n as n, 10000 + n
+                App.Click(rs, "btn_ReadPoint3");
+                Assert.True(App.Until(() => rs.tabPagePoint.Controls["textP3"].Text == "00032713"));
+                Assert.Equal("", rs.tabPagePoint.Controls["textP2"].Text);
+                App.Click(rs, "btn_ReadPoint0");
+                Assert.True(App.Until(() => rs.tabPagePoint.Controls["textP16"].Text == "00102720"));
+                Assert.Equal("00012711", rs.tabPagePoint.Controls["textP1"].Text);
+                // 单次采集 leaves calibration: the tiles show the readings again
+                App.Click(app.Main, "ToolStripBtn_3");
+                Assert.True(App.Until(() => tile.Text != "0"));
             }
         }
 

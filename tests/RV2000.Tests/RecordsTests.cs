@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using System.Reflection;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -12,27 +12,14 @@ namespace RV2000.Tests
     {
         private static App Start()
         {
-            string root = App.Dir;
-            while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
-            App app = new App("SR9999B", records: Path.Combine(root, "stubs/device/records.txt"));
-            App.Click(app.Main, "ToolStripMenuItem_record_Click");
+            App app = new App("SR9999B", records: Path.Combine(App.Root, "stubs/device/records.txt"));
+            App.Click(app.Main, "ToolStripMenuItem_record");
             return app;
         }
 
         private static FrmRecords Rec(App app)
         {
             return App.Get<FrmRecords>(app.Main, "frmrec");
-        }
-
-        /// <summary>Clicks a button the way a user does: through the handler its Click is wired to.</summary>
-        private static void Press(Button b)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
-        }
-
-        private static Button Btn(FrmRecords rec, string name)
-        {
-            return App.Get<Button>(rec, name);
         }
 
         /// <summary>One record of 24 channels as the recorder stores it: 23 21 18, 3-byte id, 6 time bytes, 16-bit values.</summary>
@@ -49,9 +36,9 @@ namespace RV2000.Tests
             using (App app = Start())
             {
                 FrmRecords rec = Rec(app);
-                App.Click(app.Main, "toolStripBtn_4_Click");
+                App.Click(app.Main, "ToolStripBtn_4");
                 Assert.True(App.Until(() => rec.x1.Count >= 2, 6000));
-                App.Click(app.Main, "toolStripBtn_5_Click");
+                App.Click(app.Main, "ToolStripBtn_5");
                 Assert.False(rec.tmr_MainSend.Enabled);
                 // the stand-in's channels read 200..300, shown times 0.1
                 Assert.InRange(rec.y1[rec.y1.Count - 1], 20f, 30f);
@@ -68,11 +55,11 @@ namespace RV2000.Tests
             using (App app = Start())
             {
                 FrmRecords rec = Rec(app);
-                App.Click(app.Main, "ToolStripBtn_Find_Click");
+                App.Click(app.Main, "ToolStripBtn_Find");
                 Assert.True(App.Until(() => rec.txt_rec_number.Text == "40"));
                 // 40 records of 64 bytes (24 channels) are 2560 bytes: 2048-byte pages, one added
                 Assert.Equal("2", rec.txt_recPages.Text);
-                App.Click(app.Main, "toolStripBtn_2_Click");
+                App.Click(app.Main, "ToolStripBtn_2");
                 Assert.True(App.Until(() => rec.recordCount == 40, 15000));
                 DataGridViewRow first = rec.dataGridView1.Rows[0], last = rec.dataGridView1.Rows[39];
                 Assert.Equal(40, rec.dataGridView1.Rows.Count);
@@ -83,6 +70,94 @@ namespace RV2000.Tests
             }
         }
 
+        /// <summary>The records given to the device (stubs/device/records.txt): time, then the raw values.</summary>
+        private static readonly string[][] Given = File.ReadAllLines(Path.Combine(App.Root, "stubs/device/records.txt"))
+            .Where(l => l != "" && !l.StartsWith("#")).Select(l => l.Split(',')).ToArray();
+
+        /// <summary>Record n (from 1) of Given as the records table shows it: number, time, values times 0.1.</summary>
+        private static string[] Shown(int n)
+        {
+            string[] g = Given[n - 1];
+            return new[] { n.ToString(), DateTime.Parse(g[0]).ToString("yy-MM-dd HH:mm:ss") }
+                .Concat(g.Skip(1).Select(v => (int.Parse(v) / 10.0).ToString("0.00"))).ToArray();
+        }
+
+        /// <summary>Given as the recorder's memory holds it, in hex: 64 bytes a record of 24 channels.</summary>
+        private static string Memory()
+        {
+            StringBuilder sb = new StringBuilder();
+            for (int n = 1; n <= Given.Length; n++)
+            {
+                DateTime t = DateTime.Parse(Given[n - 1][0]);
+                sb.AppendFormat("23 21 18 00 00 {0:X2} {1:X2} {2:X2} {3:X2} {4:X2} {5:X2} {6:X2} ", n, t.Year - 2000, t.Month, t.Day, t.Hour, t.Minute, t.Second);
+                foreach (string v in Given[n - 1].Skip(1)) sb.AppendFormat("{0:X2} {1:X2} ", int.Parse(v) >> 8, int.Parse(v) & 255);
+                sb.Append("FF FF FF FF ");
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>Reads the recorder's records, exports them with the button named into the file typed in its dialog, and gives that file's lines.</summary>
+        private static string[] Export(string button, string ext)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ext);
+            using (App app = Start())
+            {
+                FrmRecords rec = Rec(app);
+                App.Click(app.Main, "ToolStripBtn_Find");
+                Assert.True(App.Until(() => rec.txt_rec_number.Text == "40"));
+                App.Click(app.Main, "ToolStripBtn_2");
+                Assert.True(App.Until(() => rec.recordCount == 40, 15000));
+                App.FileAnswer = file;
+                App.Click(rec, button);
+                Assert.True(App.Until(() => App.Messages.Count > 0, 8000));
+                Assert.StartsWith("成功创建", App.Messages[0]);
+            }
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            return lines;
+        }
+
+        /// <summary>The TXT, CSV and Excel exports: a header of titles, then one row a record as the table shows it.</summary>
+        [Theory]
+        [InlineData("btn_SaveTxt", ".txt", "序号   时间标识  1#温度  2#温度", "  ")]
+        [InlineData("btn_SaveCSV", ".csv", "序号 ,时间标识,1#温度,2#温度", ",")]
+        [InlineData("btn_SaveExcel", ".xlsx", "ID\tTime\t1#温度\t2#温度", "\t")]
+        public void ExportHoldsTheRecords(string button, string ext, string header, string sep)
+        {
+            string[] lines = Export(button, ext);
+            Assert.StartsWith(header, lines[0]);
+            Assert.Equal(Given.Length + 1, lines.Length);
+            for (int n = 1; n <= Given.Length; n++)
+                Assert.Equal(Shown(n), lines[n].Trim().TrimEnd(',').Split(new[] { sep }, StringSplitOptions.None));
+        }
+
+        [Fact]
+        public void RawExportHoldsTheRecorderMemory()
+        {
+            string[] lines = Export("Btn_Totxt", ".txt");
+            Assert.Equal("序号   时间      数据", lines[0]);
+            Assert.StartsWith(Memory(), lines[1]);
+            Assert.Matches("^( FF)*$", lines[1].TrimEnd().Substring(Memory().Length - 1));
+        }
+
+        [Fact]
+        public void RawImportFillsTheTable()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(file, Memory());
+            using (App app = Start())
+            {
+                FrmRecords rec = Rec(app);
+                App.FileAnswer = file;
+                App.Click(rec, "Btn_Inputtxt");
+                App.Click(rec, "Btn_DoData");
+                Assert.Equal(Given.Length, rec.recordCount);
+                for (int n = 1; n <= Given.Length; n++)
+                    Assert.Equal(Shown(n), rec.dataGridView1.Rows[n - 1].Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()).ToArray());
+            }
+            File.Delete(file);
+        }
+
         [Fact]
         public void SettingsAreWrittenAndReadBack()
         {
@@ -91,22 +166,22 @@ namespace RV2000.Tests
                 FrmRecords rec = Rec(app);
                 // one number: function 06 then a read of that register (rows 18..34 too)
                 rec.txt_setData20.Text = "77";
-                Press(rec.btn_sysSet20);
+                App.Click(rec, "btn_sysSet20");
                 App.Pump(500);
                 rec.txt_setData20.Text = "";
-                Press(rec.btn_Send20);
+                App.Click(rec, "btn_Send20");
                 Assert.True(App.Until(() => rec.txt_setData20.Text == "77"));
                 // the general rows all at once
                 rec.txt_setData1.Text = "";
-                Press(Btn(rec, "btn_readAllSet1"));
+                App.Click(rec, "btn_readAllSet1");
                 Assert.True(App.Until(() => rec.txt_setData1.Text == "1709"));
                 Assert.Equal("24", rec.txt_setData5.Text);
                 // a text row: function 16 into its own field (tag 50: registers 206..213)
                 rec.txt_setData50.Text = "pass1234";
-                Press(rec.btn_sysSet50);
+                App.Click(rec, "btn_sysSet50");
                 App.Pump(500);
                 rec.txt_setData50.Text = "";
-                Press(Btn(rec, "btn_readAllSet4"));
+                App.Click(rec, "btn_readAllSet4");
                 Assert.True(App.Until(() => rec.txt_setData50.Text.TrimEnd('\0') == "pass1234"));
                 Assert.Equal("127.0.0.1", rec.txt_setData45.Text.TrimEnd('\0'));
             }
@@ -119,15 +194,15 @@ namespace RV2000.Tests
             {
                 FrmRecords rec = Rec(app);
                 rec.txt_setData35.Text = "2020";
-                Press(rec.btn_sysSet35);
+                App.Click(rec, "btn_sysSet35");
                 App.Pump(500);
                 rec.txt_setData35.Text = "";
-                Press(Btn(rec, "btn_readAllSet2"));
+                App.Click(rec, "btn_readAllSet2");
                 Assert.True(App.Until(() => rec.txt_setData35.Text == "2020"));
                 Assert.Equal("40", rec.txt_setData42.Text);
-                Press(Btn(rec, "Btn_WriteClock"));
+                App.Click(rec, "Btn_WriteClock");
                 App.Pump(500);
-                Press(Btn(rec, "btn_readAllSet2"));
+                App.Click(rec, "btn_readAllSet2");
                 Assert.True(App.Until(() => rec.txt_setData35.Text == DateTime.Now.Year.ToString()));
                 Assert.Equal(DateTime.Now.Month.ToString(), rec.txt_setData36.Text);
                 Assert.Equal(DateTime.Now.Day.ToString(), rec.txt_setData37.Text);
@@ -144,7 +219,7 @@ namespace RV2000.Tests
                 Frm_Main.MaxRecordNum = 3;
                 rec.txtRecSource.Text = "FF FF " + Record(0x010203, "19 0C 1F 17 3B 3B", 300) + "23 21 18 00 00 02 19 " +
                     Record(3, "19 01 02 03 04 05", 0x1234) + "23 21 04 00 00 09 19 01 02 03 04 05 00 01";
-                App.Click(rec, "Btn_DoData_Click");
+                App.Click(rec, "Btn_DoData");
                 Assert.Equal(3, rec.recordCount);
                 DataGridViewRowCollection rows = rec.dataGridView1.Rows;
                 Assert.Equal(new object[] { "66051", "25-12-31 23:59:59", "30.00", "300.00" },
@@ -169,17 +244,17 @@ namespace RV2000.Tests
                 rec.RecSource[0] = dump.ToString();
                 rec.Page_num = rec.CurrentPageNum = 100;
                 Frm_Main.MaxRecordNum = rec.pageSize + 10;
-                App.Click(rec, "Btn_DoData_Click");
+                App.Click(rec, "Btn_DoData");
                 Label index = App.Get<Label>(rec, "labPageIndex");
                 Assert.Equal(2, rec.pageCount);
                 Assert.Equal(rec.pageSize, rec.dataGridView1.Rows.Count);
                 Assert.Equal("当前页: 1 / 2", index.Text);
-                App.Click(rec, "btnNext_Click");
+                App.Click(rec, "btnNext");
                 Assert.Equal("当前页: 2 / 2", index.Text);
                 Assert.Equal(rec.recordCount - rec.pageSize, rec.dataGridView1.Rows.Count);
-                App.Click(rec, "btnNext_Click");
+                App.Click(rec, "btnNext");
                 Assert.Equal(2, rec.currentPage);
-                App.Click(rec, "btnFirst_Click");
+                App.Click(rec, "btnFirst");
                 Assert.Equal("1", rec.dataGridView1.Rows[0].Cells[0].Value);
             }
         }

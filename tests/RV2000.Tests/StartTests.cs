@@ -30,9 +30,9 @@ namespace RV2000.Tests
                 app.Main.BaudRate.Text = "19200";
                 app.Main.StopBit.Text = "2";
                 app.Main.comCheck.Text = "even";
-                App.Click(app.Main, "eNGLISHToolStripMenuItem_Click");
+                App.Click(app.Main, "toolStripLang_en");
                 Frm_Main.System_Point[5] = "6|1|0|1|1|100|200|0|0|0|0|0|1|24|1|3|1|1|1";
-                App.Click(app.Main, "btn_Saveconfig_Click");
+                App.Click(app.Main, "Btn_Saveconfig");
             }
             Frm_Main.System_Point[5] = "";
             using (App app = new App(keepConfig: true))
@@ -52,11 +52,11 @@ namespace RV2000.Tests
             using (App app = new App())
             {
                 Button open = App.Get<Button>(app.Main, "Btn_SerialPortOpen");
-                App.Click(app.Main, "Btn_SerialPortOpen_Click");
+                App.Click(app.Main, "Btn_SerialPortOpen");
                 Assert.False(app.Main.SerialPort1.IsOpen);
                 Assert.Equal("打开串口", open.Text);
                 Assert.True(app.Main.Cmb_SerialPortIndex.Enabled);
-                App.Click(app.Main, "Btn_SerialPortOpen_Click");
+                App.Click(app.Main, "Btn_SerialPortOpen");
                 Assert.True(app.Main.SerialPort1.IsOpen);
                 Assert.Equal("关闭串口", open.Text);
                 Assert.False(app.Main.Cmb_SerialPortIndex.Enabled);
@@ -69,7 +69,7 @@ namespace RV2000.Tests
             using (App app = new App())
             {
                 Timer refresh = App.Get<Timer>(app.Main, "Tmr_StrartRefreshCom");
-                App.Click(app.Main, "Btn_SerialPortOpen_Click");
+                App.Click(app.Main, "Btn_SerialPortOpen");
                 app.Main.Cmb_SerialPortIndex.Items.Clear();
                 refresh.Enabled = true;
                 Assert.True(App.Until(() => !refresh.Enabled));
@@ -82,9 +82,9 @@ namespace RV2000.Tests
         {
             using (App app = new App())
             {
-                App.Click(app.Main, "Btn_SerialPortOpen_Click");
+                App.Click(app.Main, "Btn_SerialPortOpen");
                 app.Main.Cmb_SerialPortIndex.Text = "COM9 Serial Port";
-                App.Click(app.Main, "Btn_SerialPortOpen_Click");
+                App.Click(app.Main, "Btn_SerialPortOpen");
                 Assert.False(app.Main.SerialPort1.IsOpen);
                 Assert.Equal(new[] { "串口打开失败,请检查" }, App.Messages);
             }

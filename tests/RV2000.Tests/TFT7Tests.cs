@@ -15,7 +15,7 @@ namespace RV2000.Tests
 
         private static FrmTFT7 Start(App app)
         {
-            App.Click(app.Main, "ToolStripMenuItem_tft7_Click");
+            App.Click(app.Main, "ToolStripMenuItem_tft7");
             return App.Get<FrmTFT7>(app.Main, "frmtft7");
         }
 
@@ -69,26 +69,44 @@ namespace RV2000.Tests
         }
 
         [Fact]
-        public void MovedPointIsSentAndIsWhereItWasLeftAfterARestart()
+        public void MovedPointIsSentSavedToTheDisplayFilesAndWhereItWasLeftAfterARestart()
         {
             Point to;
-            using (App app = new App())
+            string show = Path.Combine(Tft, "SHOW_CON.HJR"), index = Path.Combine(Tft, "FILE_CON.TXT");
+            byte[] showWas = File.ReadAllBytes(show), indexWas = File.ReadAllBytes(index);
+            try
             {
-                FrmTFT7 tft = Start(app);
-                Label lbl = tft.lblShowValue1;
-                to = new Point(lbl.Left + 50, lbl.Top + 30);
-                Drag(lbl, 50, 30);
-                Assert.Equal(to, lbl.Location);
-                // FA 35: point index, X and Y high bytes, their low bytes; the display echoes it
-                string frame = string.Format("FA 35 00 {0:X2} {1:X2} {2:X2}", (to.X >> 8) * 16 + (to.Y >> 8), to.X & 255, to.Y & 255);
-                Assert.True(App.Until(() => tft.txtDebug.Text.Split(new[] { frame }, StringSplitOptions.None).Length == 3));
-                // what 保存配置 does after writing its files (its message box left out)
-                tft.SavePointInfo();
-                app.Main.SaveCFG();
+                using (App app = new App())
+                {
+                    FrmTFT7 tft = Start(app);
+                    Label lbl = tft.lblShowValue1;
+                    to = new Point(lbl.Left + 50, lbl.Top + 30);
+                    Drag(lbl, 50, 30);
+                    Assert.Equal(to, lbl.Location);
+                    // FA 35: point index, X and Y high bytes, their low bytes; the display echoes it
+                    string frame = string.Format("FA 35 00 {0:X2} {1:X2} {2:X2}", (to.X >> 8) * 16 + (to.Y >> 8), to.X & 255, to.Y & 255);
+                    Assert.True(App.Until(() => tft.txtDebug.Text.Split(new[] { frame }, StringSplitOptions.None).Length == 3));
+                    App.Click(tft, "btn_ApplySet");
+                    Assert.Equal(new[] { "配置保存成功!" }, App.Messages);
+                }
+                // point 1's record at 608: X and Y high byte first
+                Assert.Equal(new byte[] { (byte)(to.X >> 8), (byte)to.X, (byte)(to.Y >> 8), (byte)to.Y }, File.ReadAllBytes(show).Skip(608 + 5).Take(4));
+                // the index: TK499, 10 files, the 10th SHOW_CON.HJR at the end of the 9 before it
+                byte[] idx = File.ReadAllBytes(index);
+                Assert.Equal("TK499", System.Text.Encoding.ASCII.GetString(idx, 0, 5));
+                Assert.Equal(10, idx[6]);
+                Assert.Equal("SHOW_CON.HJR", System.Text.Encoding.ASCII.GetString(idx, 0x10 + 9 * 0x10, 12));
+                int end = (idx[0xBD] << 16) + (idx[0xBE] << 8) + idx[0xBF];
+                Assert.Equal(File.ReadAllBytes(show).Length, end - ((idx[0xAD] << 16) + (idx[0xAE] << 8) + idx[0xAF]));
+                using (App app = new App(keepConfig: true))
+                {
+                    Assert.Equal(to, App.Get<FrmTFT7>(app.Main, "frmtft7").lblShowValue1.Location);
+                }
             }
-            using (App app = new App(keepConfig: true))
+            finally
             {
-                Assert.Equal(to, App.Get<FrmTFT7>(app.Main, "frmtft7").lblShowValue1.Location);
+                File.WriteAllBytes(show, showWas);
+                File.WriteAllBytes(index, indexWas);
             }
         }
 
@@ -120,7 +138,7 @@ namespace RV2000.Tests
                 tft.comb_run_icon_line.SelectedIndex = 2;
                 Drag(tft.label_1_icon_case2, 20, 40);
                 App.Get<TextBox>(tft, "txt_icon_content").Text = "湿度";
-                App.Click(tft, "btn_icon_content_Click");
+                App.Click(tft, "btn_icon_content");
                 tft.SavePointInfo();
                 Assert.Equal("湿度", tft.label_1_icon_case2.Text);
                 Assert.Equal("2|91|140", string.Join("|", Frm_Main.System_Point[42].Split('|').Take(3)));
@@ -139,7 +157,7 @@ namespace RV2000.Tests
                 tft.comb_run_icon_case_num.SelectedIndex = 1;
                 string main = Path.Combine(Tft, "001_main.bmp");
                 File.Delete(main);
-                App.Click(tft, "btn_edit_picture_Click");
+                App.Click(tft, "btn_edit_picture");
                 using (Bitmap bmp = new Bitmap(main))
                 {
                     Assert.Equal(new Size(800, 480), bmp.Size);
@@ -162,12 +180,12 @@ namespace RV2000.Tests
                 {
                     FrmTFT7 tft = Start(app);
                     Timer send = App.Get<Timer>(tft, "tmr_MainSend");
-                    App.Click(tft, "btn_send_data_config_Click");
+                    App.Click(tft, "btn_send_data_config");
                     string got = Path.Combine(dir, "tft_01_type4.bin");
                     Assert.True(App.Until(() => File.Exists(got) && !send.Enabled, 8000));
                     Assert.Equal(File.ReadAllBytes(Path.Combine(Tft, "FILE_CON.TXT")), File.ReadAllBytes(got));
 
-                    App.Click(tft, "btn_send_data_fontlib_Click");
+                    App.Click(tft, "btn_send_data_fontlib");
                     got = Path.Combine(dir, "tft_02_type8.bin");
                     Assert.True(App.Until(() => File.Exists(got) && !send.Enabled, 8000));
                     byte[] fonts = File.ReadAllBytes(Path.Combine(Tft, "CNFONT16.XBF")).Concat(File.ReadAllBytes(Path.Combine(Tft, "DATA_024.xbf"))).ToArray();
@@ -177,7 +195,7 @@ namespace RV2000.Tests
                     Assert.Same(App.Get<TabControl>(tft, "tab_Left"), App.Get<TabPage>(tft, "tab_BMP1").Parent);
 
                     // 同步图片: the picture's first 4000 bytes in one 4009-byte frame
-                    Raise(App.Get<Button>(tft, "Btn_uploadBMP"), "OnClick", EventArgs.Empty);
+                    App.Click(tft, "Btn_uploadBMP");
                     got = Path.Combine(dir, "picture.bin");
                     Assert.True(App.Until(() => File.Exists(got)));
                     Assert.Equal(File.ReadAllBytes(Path.Combine(Tft, "001_main.bmp")).Take(4000), File.ReadAllBytes(got));
