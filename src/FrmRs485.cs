@@ -506,12 +506,12 @@ namespace RV2000
                 group_net.Controls["lbl_Net_upData"].Text = "Upload data";
                 group_net.Controls["lbl_Net_UploadCount"].Text = "Upload count";
                 group_net.Controls["lbl_Net_CSQ"].Text = "Signal (CSQ)";
-                lblRef1.Text = "Reference 1";
-                lblRef2.Text = "Reference 2";
+                lblRef1.Text = "Ref. 1";
+                lblRef2.Text = "Ref. 2";
                 lblPoint.Text = "Point data";
                 groupBox_Mul.Text = "Multi-point calibration";
-                lblLow.Text = "Low value";
-                lblHigh.Text = "High value";
+                lblLow.Text = "Low";
+                lblHigh.Text = "High";
                 btn_ReadPoint0.Text = "Read all";
                 debug_group.Text = "Debug";
                 checkHEX.Text = "HEX";
