@@ -26,18 +26,17 @@ namespace RV2000
         /// </summary>
         public void Read_rate(object sender, EventArgs e)
         {
-            // 适配器时钟 36MHz：速率 = 36000K / (BRP × (1 + tBS1 + tBS2))；tBS2 为 2，取使 BRP 为整数的最小 tBS1
+            // 适配器时钟 36MHz：速率 = 36000K / (BRP × (1 + tBS1 + tBS2))；取使 BRP 为整数的最小 tBS1
             double rate;
             if (double.TryParse(cob_base_rate.Text, out rate) && rate > 0)
             {
                 for (byte bs1 = 3; bs1 < 16; bs1++)
                 {
-                    double brp = 36000 / (rate * (3 + bs1));
+                    double brp = 36000 / (rate * (1 + bs1 + BFS.tBS2));
                     if (Math.Abs(brp - Math.Round(brp)) < brp / 100)
                     {
                         int b = (int)Math.Round(brp);
                         BFS.tBS1 = bs1;
-                        BFS.tBS2 = 2;
                         BFS.BRP_H = (byte)(b >> 8);
                         BFS.BRP_L = (byte)b;
                         break;

@@ -1,4 +1,4 @@
-﻿using System;
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
@@ -87,13 +87,7 @@ namespace RV2000
             else
                 Frm_Main.frmMain.OvalShape1.BackColor = Color.Yellow;
             Frm_Main.ActionID = actionId;
-            RTU.SendID = Frm_Main.DoAddressID;
-            RTU.FunctionCode = 3;
-            RTU.StartAddrH = (Byte)0;
-            RTU.StartAddrL = (Byte)0;
-            RTU.DataLengH = (Byte)0;
-            RTU.DataLengL = Convert.ToByte(Frm_Main.System_sensor_num);
-            Rtu_Send();
+            Rtu_Read(0, Convert.ToByte(Frm_Main.System_sensor_num));
         }
 
         /// <summary>
@@ -115,13 +109,20 @@ namespace RV2000
             int tag = Convert.ToInt32(((Button)sender).Tag);
             Frm_Main.ActionID = (tag > 0) ? 22 : 23;
             Frm_Main.CurrentTagIndex = tag;
-            ushort addr = (ushort)(PointAddr + (tag > 0 ? (tag - 1) * 2 : 0));
+            Rtu_Read((ushort)(PointAddr + (tag > 0 ? (tag - 1) * 2 : 0)), (Byte)((tag > 0) ? 2 : 32));
+        }
+
+        /// <summary>
+        /// 功能码3：从 addr 起读 len 个寄存器
+        /// </summary>
+        private void Rtu_Read(ushort addr, byte len)
+        {
             RTU.SendID = Frm_Main.DoAddressID;
             RTU.FunctionCode = 3;
             RTU.StartAddrH = (Byte)(addr >> 8);
-            RTU.StartAddrL = (Byte)(addr & 0xFF);
+            RTU.StartAddrL = (Byte)(addr & 0xFF);//起始地址
             RTU.DataLengH = (Byte)0;
-            RTU.DataLengL = (Byte)((tag > 0) ? 2 : 32);
+            RTU.DataLengL = len;
             Rtu_Send();
         }
 
@@ -551,20 +552,15 @@ namespace RV2000
             Frm_Main.CurrentTagIndex = Convert.ToByte(((Button)sender).Tag);
             int tag = Frm_Main.CurrentTagIndex;
             ushort addr = Convert.ToUInt16(96 + tag);//地址转换
-            RTU.DataLengL = (Byte)1;
+            byte len = 1;
             if (tag > 44)//联网字符串
             {
                 addr = NetAddr[tag - 45];
-                RTU.DataLengL = (Byte)(NetLen[tag - 45] / 2);
+                len = (Byte)(NetLen[tag - 45] / 2);
             }
-            RTU.SendID = Frm_Main.DoAddressID;
-            RTU.FunctionCode = 3;
-            RTU.StartAddrH = (Byte)(addr >> 8);
-            RTU.StartAddrL = (Byte)(addr & 0xFF);//起始地址
-            RTU.DataLengH = (Byte)0;
             // 读取后允许设置该参数
             this.Controls.Find("btn_sysSet" + tag.ToString(), true)[0].Enabled = true;
-            Rtu_Send();
+            Rtu_Read(addr, len);
         }
 
         /// <summary>

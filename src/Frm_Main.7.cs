@@ -80,7 +80,8 @@ namespace RV2000
 
             // CAN 模式下 com_baudrate 为 CAN 链路速率（Changefig_Click），串口固定 115200
             bool can = System_support_softtype_str == "can";
-            System_com_baudrate = can ? 115200 : int.Parse(System_com_baudrate_str);
+            string baud = can ? "115200" : System_com_baudrate_str;
+            System_com_baudrate = int.Parse(baud);
             System_com_databits = int.Parse(System_com_databits_str);
             Language_id = System_language_id;
             System_sensor_num = int.Parse(System_sensor_num_str);
@@ -96,7 +97,7 @@ namespace RV2000
                 System_Point[i] = Sys_Point[i] == null ? "" : Sys_Point[i].ToString();
             }
 
-            BaudRate.Text = can ? "115200" : System_com_baudrate_str;
+            BaudRate.Text = baud;
             BaudRate.Enabled = !can;
             DataBit.Text = System_com_databits_str;
             StopBit.Text = System_com_stopbit_str;
