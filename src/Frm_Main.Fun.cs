@@ -465,8 +465,13 @@ namespace RV2000
                                                 num = (num - 65536) * DataX[i];              
                                         }
                                     }
+                                    else
+                                    {
+                                        if (i < SupportSensors)
+                                            num *= DataX[i];
+                                    }
                                 }
-                                // In calibration mode (Channel_button_id > 0) raw readings go to the
+                                // In calibration mode (Channel_button_id > 0) readings go to the
                                 // reference boxes chosen by ActionID and CurrentDoID, not to the
                                 // channel labels.
                                 if (Channel_button_id > 0)//测点校正下数值赋值

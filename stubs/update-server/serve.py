@@ -1,8 +1,8 @@
 #!/usr/bin/env python3
 # Stand-in for the program's update server (http://updates.example/upload/update/ in
 # src/FrmUpdate.cs), which cannot be reached from here. It serves UpdateList.xml and the
-# updater program "RV1000升级程序.exe" (here the text script updater-standin.sh) for any
-# host in the request line, so the program reaches it as an HTTP proxy:
+# updater program "RV1000升级程序.exe" (here the build of Updater.cs, from Updater.csproj) for
+# any host in the request line, so the program reaches it as an HTTP proxy:
 #   python3 stubs/update-server/serve.py --version 9.9 [--port 8765]
 #   http_proxy=http://127.0.0.1:8765/ mono RV2000.exe
 # --version sets the Ver of rv1000.exe in the served list: above the program's own
@@ -42,7 +42,7 @@ class Handler(BaseHTTPRequestHandler):
         if name == "UpdateList.xml":
             body, ctype = update_list(self.server.version), "text/xml; charset=utf-8"
         elif name == UPDATER_NAME:
-            with open(os.path.join(HERE, "updater-standin.sh"), "rb") as f:
+            with open(os.path.join(HERE, "bin/Debug/net48/Updater.exe"), "rb") as f:
                 body, ctype = f.read(), "application/octet-stream"
         else:
             self.send_error(404)

@@ -21,8 +21,10 @@ namespace RV2000.Tests
         public readonly Process Device;
         private readonly Process socat;
         public readonly Frm_Main Main;
-        /// <summary>The texts of the message boxes shown, each answered with Cancel.</summary>
+        /// <summary>The texts of the message boxes shown, each answered with MessageAnswer.</summary>
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>The button that answers message boxes: Cancel unless a test sets it.</summary>
+        public static DialogResult MessageAnswer;
         /// <summary>The file name typed into the next open or save dialog, which is then confirmed.</summary>
         public static string FileAnswer;
         private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -45,6 +47,7 @@ namespace RV2000.Tests
             foreach (Type t in new[] { typeof(Frm_Main), typeof(RTU), typeof(ASC), typeof(FrmRecords), typeof(FrmTFT7) })
                 t.TypeInitializer.Invoke(null, null);
             Messages.Clear();
+            MessageAnswer = DialogResult.Cancel;
             answer.Tick += Answer;
             answer.Start();
             Main = new Frm_Main();
@@ -74,7 +77,7 @@ namespace RV2000.Tests
                 }
                 if (f.GetType().Name != "MessageBoxForm") continue;
                 Messages.Add(Get<string>(f, "msgbox_text"));
-                f.DialogResult = DialogResult.Cancel;
+                f.DialogResult = MessageAnswer;
             }
         }
 

@@ -43,15 +43,20 @@ namespace RV2000.Tests
         }
 
         [Fact]
-        public void ANewerServerVersionDownloadsTheUpdaterAndAsks()
+        public void ANewerServerVersionDownloadsAndStartsTheUpdater()
         {
             using (App app = new App())
             {
+                string log = Path.Combine(App.Dir, "stubs-open.log");
+                File.Delete(log);
                 File.Delete(Path.Combine(App.Dir, "RV1000升级程序.exe"));
+                App.MessageAnswer = System.Windows.Forms.DialogResult.OK;
                 WithServer("9.9", () => App.Click(app.Main, "toolStripHelp_checksoft"));
                 Assert.True(App.Until(() => App.Messages.Count == 1));
                 Assert.Equal("软件升级需关闭本软件,升级完成后重新打开!", App.Messages[0]);
-                Assert.True(File.Exists(Path.Combine(App.Dir, "RV1000升级程序.exe")));
+                Assert.True(App.Until(() => File.Exists(log)));
+                Assert.Contains("RV1000升级程序.exe", File.ReadAllText(log));
+                Assert.True(app.Main.Visible);
             }
         }
 

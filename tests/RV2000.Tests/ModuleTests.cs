@@ -70,16 +70,16 @@ namespace RV2000.Tests
                 FrmRs485 rs = App.Get<FrmRs485>(app.Main, "frm485");
                 Label tile = rs.panel_show.Controls["lblShowValue1"] as Label;
                 rs.tabControl_left.SelectedIndex = 1;
-                // 参考值2: the last channel's raw register (the stand-in's channels read 200..300)
+                // 参考值2: the last channel's register times its factor (the stand-in's 200..300 read 20..30)
                 App.Click(rs, "btn_ReadRef2");
                 Assert.True(App.Until(() => rs.txt_RefValue2.Text != ""));
-                Assert.InRange(int.Parse(rs.txt_RefValue2.Text), 200, 300);
+                Assert.InRange(int.Parse(rs.txt_RefValue2.Text), 20, 30);
                 Assert.Equal("", rs.txt_RefValue1.Text);
                 // 低值: every channel into its own box, the tiles untouched
                 App.Click(rs, "btn_ReadRef3");
                 TextBox low24 = rs.groupBox_Mul.Controls["txt_LowValue24"] as TextBox;
                 Assert.True(App.Until(() => low24.Text != ""));
-                Assert.InRange(int.Parse(low24.Text), 200, 300);
+                Assert.InRange(int.Parse(low24.Text), 20, 30);
                 Assert.Equal("", rs.groupBox_Mul.Controls["txt_HighValue1"].Text);
                 Assert.Equal("0", tile.Text);
                 // one point (3), then all 16: registers 224.. hold point n as n, 10000 + n
