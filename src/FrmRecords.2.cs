@@ -396,8 +396,9 @@ namespace RV2000
                 RTU.StartAddrH = WriteAddress[1];
                 RTU.StartAddrL = WriteAddress[0];//起始地址
                 // Function 6 places the value in the bytes that a read uses for the count.
-                // Convert.ToUInt16 throws on text that is not a number or is over 65535.
-                addr = Convert.ToUInt16(txt1.Text);
+                // Text that is not a number or is over 65535 sends nothing.
+                if (!ushort.TryParse(txt1.Text, out addr))
+                    return;
                 CrcValue = BitConverter.GetBytes(addr);
                 RTU.DataLengH = CrcValue[1];
                 RTU.DataLengL = CrcValue[0];
@@ -498,8 +499,8 @@ namespace RV2000
                 {
                     WriteAddress = BitConverter.GetBytes(addr);
 
-                    // The frame is sent to slave address 1 instead of Frm_Main.DoAddressID.
-                    dd[0] = 1;
+                    // The frame is sent to the selected device address, Frm_Main.DoAddressID.
+                    dd[0] = Frm_Main.DoAddressID;
                     dd[1] = 16;
                     RTU.FunctionCode = 16;
                     dd[2] = WriteAddress[1];
