@@ -83,11 +83,11 @@ namespace RV2000
                             }
                             csvStr.Append(strl + " \r\n");
                         }
-                        // The file is opened in append mode, so choosing an existing file adds a
-                        // second header and another copy of the rows. Encoding.UTF8 writes a
+                        // The file is opened in overwrite mode, so choosing an existing file
+                        // replaces its contents. Encoding.UTF8 writes a
                         // byte-order mark, which lets spreadsheet programs read the Chinese
                         // header.
-                        StreamWriter strw = new StreamWriter(saveFileDialogForSPI.FileName, true, UTF8Encoding.UTF8);
+                        StreamWriter strw = new StreamWriter(saveFileDialogForSPI.FileName, false, UTF8Encoding.UTF8);
                         strw.Write(csvStr.ToString());
                         strw.Close();
                         this.Invoke((MethodInvoker)delegate
