@@ -676,10 +676,9 @@ namespace RV2000
             //超过10000条之后，剩余Excel条数部分，循环补齐。
             if (RecTopNum > 10000)
             {
-                // The loop starts at ss_split_tag, not ss_split_tag + 1, so piece number
-                // ss_split_tag is parsed a second time and added as a new row. It ends before
-                // RecTopNum, so the last piece is never appended.
-                for (int i = ss_split_tag; i < RecTopNum; i++)
+                // The loop starts at ss_split_tag + 1, the first piece not written by the first
+                // pass, and runs through RecTopNum, so the last piece is appended as well.
+                for (int i = ss_split_tag + 1; i <= RecTopNum; i++)
                 {
                     //ss_split[i]:  14 11 27 35 5 1 12 20 2 17 85 62 14 12 21 2 46 20 13 53 25 23 61 73 14 14 10 45 28 16 18 15
                     string[] ss = ss_split[i].Split(new char[] { ' ' });
