@@ -174,9 +174,9 @@ namespace RV2000
             // not write back into Info.
             if (StartFresh == 0)
             {
-                if (comb_icon_sceneid.SelectedIndex == 0)
+                if (((ComboBox)sender).SelectedIndex == 0)
                     Info[1, icon_ID - 1].Alpha = 0;
-                if (comb_icon_sceneid.SelectedIndex == 1)
+                if (((ComboBox)sender).SelectedIndex == 1)
                     Info[1, icon_ID - 1].Alpha = 255;
 
                 txt_icon_sceneid.Text = Info[1, icon_ID - 1].sceneID.ToString();
@@ -272,7 +272,7 @@ namespace RV2000
                         int tmpB = Info[1, i].FoColor & 0xFF;
                         label1.ForeColor = Color.FromArgb(tmpR, tmpG, tmpB);
                         label1.Visible = true;
-                        label1.Text = Info[1, 0].Content;
+                        label1.Text = Info[1, i].Content;
                         label1.AutoSize = true;
                         label1.Image = null;
                         label1.Font = new Font(Info[1, i].Font, Info[1, i].FontSize, FontStyle.Bold);
@@ -604,10 +604,14 @@ namespace RV2000
                 if (scene_id == 1)
                 {
                     Label label1 = (Label)panel1.Controls["label_1_" + icon_key + icon_ID.ToString()];
-                    // The size is applied only to type 3 icons on scene 1. int.Parse throws on
-                    // empty or non-numeric text.
-                    Info[icon_type, icon_ID - 1].Height = int.Parse(txt_icon_height.Text);
-                    label1.Height = Info[icon_type, icon_ID - 1].Height;
+                    // The size is applied only to type 3 icons on scene 1. Empty or non-numeric
+                    // text is ignored.
+                    int newHeight;
+                    if (int.TryParse(txt_icon_height.Text, out newHeight))
+                    {
+                        Info[icon_type, icon_ID - 1].Height = newHeight;
+                        label1.Height = Info[icon_type, icon_ID - 1].Height;
+                    }
                 }
             }
             txt_icon_type.Text = (icon_type).ToString();
@@ -621,8 +625,12 @@ namespace RV2000
                 if (scene_id == 1)
                 {
                     Label label1 = (Label)panel1.Controls["label_1_" + icon_key + icon_ID.ToString()];
-                    Info[icon_type, icon_ID - 1].Width = int.Parse(txt_icon_width.Text);
-                    label1.Width = Info[icon_type, icon_ID - 1].Width;
+                    int newWidth;
+                    if (int.TryParse(txt_icon_width.Text, out newWidth))
+                    {
+                        Info[icon_type, icon_ID - 1].Width = newWidth;
+                        label1.Width = Info[icon_type, icon_ID - 1].Width;
+                    }
                 }
             }
             txt_icon_type.Text = (icon_type).ToString();
