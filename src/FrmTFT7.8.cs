@@ -205,9 +205,9 @@ namespace RV2000
                                 lbl2.BackColor = Color.FromArgb(rr, gg, bb);
                             else
                                 lbl2.BackColor = Color.FromArgb(0);
-                            // Here a FontSize of 0 is not replaced with a default, unlike scene 1.
-                            if (point_Info[i].FontID == 0) lbl2.Font = new Font("宋体", point_Info[i].FontSize, FontStyle.Bold);
-                            if (point_Info[i].FontID == 1) lbl2.Font = new Font("微软雅黑", point_Info[i].FontSize, FontStyle.Bold);
+                            // Here a FontSize of 0 is not replaced with a default, unlike scene 1; the label keeps its font.
+                            if (point_Info[i].FontSize > 0 && point_Info[i].FontID == 0) lbl2.Font = new Font("宋体", point_Info[i].FontSize, FontStyle.Bold);
+                            if (point_Info[i].FontSize > 0 && point_Info[i].FontID == 1) lbl2.Font = new Font("微软雅黑", point_Info[i].FontSize, FontStyle.Bold);
                             lbl2.Left = point_Info[i].X;
                             lbl2.Top = point_Info[i].Y;
                         }
@@ -243,8 +243,8 @@ namespace RV2000
                                 lbl3.BackColor = Color.FromArgb(rr, gg, bb);
                             else
                                 lbl3.BackColor = Color.FromArgb(0);
-                            if (point_Info[i].FontID == 0) lbl3.Font = new Font("宋体", point_Info[i].FontSize, FontStyle.Bold);
-                            if (point_Info[i].FontID == 1) lbl3.Font = new Font("微软雅黑", point_Info[i].FontSize, FontStyle.Bold);
+                            if (point_Info[i].FontSize > 0 && point_Info[i].FontID == 0) lbl3.Font = new Font("宋体", point_Info[i].FontSize, FontStyle.Bold);
+                            if (point_Info[i].FontSize > 0 && point_Info[i].FontID == 1) lbl3.Font = new Font("微软雅黑", point_Info[i].FontSize, FontStyle.Bold);
                             lbl3.Left = point_Info[i].X;
                             lbl3.Top = point_Info[i].Y;
                         }
@@ -280,8 +280,8 @@ namespace RV2000
                                 lbl4.BackColor = Color.FromArgb(rr, gg, bb);
                             else
                                 lbl4.BackColor = Color.FromArgb(0);
-                            if (point_Info[i].FontID == 0) lbl4.Font = new Font("宋体", point_Info[i].FontSize, FontStyle.Bold);
-                            if (point_Info[i].FontID == 1) lbl4.Font = new Font("微软雅黑", point_Info[i].FontSize, FontStyle.Bold);
+                            if (point_Info[i].FontSize > 0 && point_Info[i].FontID == 0) lbl4.Font = new Font("宋体", point_Info[i].FontSize, FontStyle.Bold);
+                            if (point_Info[i].FontSize > 0 && point_Info[i].FontID == 1) lbl4.Font = new Font("微软雅黑", point_Info[i].FontSize, FontStyle.Bold);
                             lbl4.Left = point_Info[i].X;
                             lbl4.Top = point_Info[i].Y;
                         }
@@ -601,7 +601,7 @@ namespace RV2000
                             {
                                 bs = bs + bmp_output[j].ToString("X").PadLeft(2, '0') + " ";
                             }
-                            for (int j = 0; j < 4000; j++)
+                            for (int j = 0; j < 4000 && datalen + j < bmp_data.Length; j++)
                             {
                                 bmp_output[j + 9] = bmp_data[datalen + j];
                                 bs = bs + bmp_data[j].ToString("X").PadLeft(2, '0') + " ";
