@@ -185,7 +185,12 @@ namespace RV2000
                 string updaterapp = System.Windows.Forms.Application.StartupPath+"\\RV1000升级程序.exe";
                 if(!System.IO.File.Exists(updaterapp))
                 {
-                    Download(au.UpdaterUrl , tempPath );
+                    if (!Download(au.UpdaterUrl , tempPath ))
+                    {
+                        MessageBox.Show("下载升级程序失败!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.Close();
+                        return;
+                    }
                 }
                 DialogResult dr = MessageBox.Show("软件升级需关闭本软件,升级完成后重新打开!", "通知", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
