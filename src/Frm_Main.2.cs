@@ -407,19 +407,22 @@ namespace RV2000
 
         /// <summary>
         /// Maps a CAN rate value to an index. A rate that is not listed, including the fractional
-        /// ones, which an int cannot carry, returns 5.
+        /// ones, which an int cannot carry, returns 4.
         /// </summary>
         public int GetCANBaudRateID(int data)
         {
-            var tmp = 5;
-            if (data == 40) tmp = 4;
-            if (data == 50) tmp = 5;
-            if (data == 100) tmp = 6;
-            if (data == 125) tmp = 7;
-            if (data == 200) tmp = 8;
-            if (data == 250) tmp = 9;
-            if (data == 400) tmp = 10;
-            if (data == 500) tmp = 11;
+            var tmp = 4;
+            if (data == 20) tmp = 1;
+            if (data == 25) tmp = 2;
+            if (data == 40) tmp = 3;
+            if (data == 50) tmp = 4;
+            if (data == 100) tmp = 5;
+            if (data == 125) tmp = 6;
+            if (data == 200) tmp = 7;
+            if (data == 250) tmp = 8;
+            if (data == 400) tmp = 9;
+            if (data == 500) tmp = 10;
+            if (data == 800) tmp = 11;
             if (data == 1000) tmp = 12;
             return tmp;
         }
