@@ -350,7 +350,7 @@ namespace RV2000
         /// to 0 in an unchecked context, so the pointers cycle without an explicit modulo.
         /// </summary>
         public UInt16 DGVDisBufSize = 65535;
-        private DataGridViewDisplay_Class[] DGVDis = new DataGridViewDisplay_Class[65535];
+        private DataGridViewDisplay_Class[] DGVDis = new DataGridViewDisplay_Class[65536];
         /// <summary>
         /// The reader advances pDGVDisRead and the writer advances pDGVDisWrite, both over the same
         /// DGVDis array.
