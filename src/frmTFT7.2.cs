@@ -76,6 +76,7 @@ namespace RV2000
                     if (s[7] == "") s[7] = "255";
                     point_Info[i].BackTrans = byte.Parse(s[7]);
                     point_Info[i].BgColor = int.Parse(s[8]);
+                    if (s[9] == "") s[9] = "255";
                     point_Info[i].ForeTrans = byte.Parse(s[9]);
                     point_Info[i].FoColor = int.Parse(s[10]);
                     point_Info[i].FontID = int.Parse(s[11]);
