@@ -158,9 +158,9 @@ namespace RV2000
             Width1 = panel1.BackgroundImage.Width;
         
             Bitmap b2 = new Bitmap(Width1, Height1); //目标位图
-            // The cast works for raster files loaded by FromFile. A .wmf file loads as a Metafile,
-            // so the cast throws for that type even though the filter allows it.
-            Bitmap bmp = (Bitmap)panel1.BackgroundImage; //原始图象
+            // Raster files loaded by FromFile are used directly. A .wmf file loads as a Metafile,
+            // so it is drawn into a new Bitmap of the same size.
+            Bitmap bmp = panel1.BackgroundImage as Bitmap ?? new Bitmap(panel1.BackgroundImage); //原始图象
 
             int[,] temp1 = new int[Width1, Height1];
             int[,] temp2 = new int[Width1, Height1];
