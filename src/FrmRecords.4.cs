@@ -203,9 +203,8 @@ namespace RV2000
                             }
                             sb.Append(content + " \r\n");
                         }
-                        // StreamWriter opened with append true and UTF-8, which writes a
-                        // byte-order mark only when the file is new.
-                        StreamWriter sw = new StreamWriter(saveFileDialogForSPI.FileName, true, Encoding.UTF8);
+                        // The chosen file is overwritten, in UTF-8 with a byte-order mark.
+                        StreamWriter sw = new StreamWriter(saveFileDialogForSPI.FileName, false, Encoding.UTF8);
                         sw.Write(sb.ToString());
                         sw.Close();
                         //保存成功提示框定义
@@ -660,7 +659,7 @@ namespace RV2000
                         else
                             RecSourceTotal = txtRecSource.Text;
                         sb.Append(RecSourceTotal);
-                        StreamWriter sw = new StreamWriter(saveFileDialogForSPI.FileName, true, Encoding.UTF8);
+                        StreamWriter sw = new StreamWriter(saveFileDialogForSPI.FileName, false, Encoding.UTF8);
                         sw.Write(sb.ToString());
                         sw.Close();
                         //保存成功提示框定义
