@@ -577,7 +577,10 @@ namespace RV2000
             {
                 ushort addr = Convert.ToUInt16(96 + tag);
                 // 负数（校正值）按16位补码写入
-                ushort value = (ushort)Convert.ToInt32(txt1.Text);
+                int number;
+                if (!int.TryParse(txt1.Text, out number))//非数字的文本不发送
+                    return;
+                ushort value = (ushort)number;
                 RTU.FunctionCode = 6;
                 RTU.StartAddrH = (Byte)(addr >> 8);
                 RTU.StartAddrL = (Byte)(addr & 0xFF);
