@@ -73,7 +73,8 @@ namespace RV2000.Tests
                     const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(d)).Text = FileAnswer;
                     FileAnswer = null;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", own).Invoke(d, new object[] { d, EventArgs.Empty });
+                    // posted, so a box it shows (replace the file?) is answered on a later tick
+                    f.BeginInvoke((MethodInvoker)(() => typeof(FileDialog).GetMethod("OnClickOpenSaveButton", own).Invoke(d, new object[] { d, EventArgs.Empty })));
                 }
                 if (f.GetType().Name != "MessageBoxForm") continue;
                 Messages.Add(Get<string>(f, "msgbox_text"));

@@ -107,10 +107,13 @@ namespace RV2000.Tests
                 Assert.True(App.Until(() => rec.txt_rec_number.Text == "40"));
                 App.Click(app.Main, "ToolStripBtn_2");
                 Assert.True(App.Until(() => rec.recordCount == 40, 15000));
+                // an earlier export in the file chosen, which the dialog asks to replace
+                File.WriteAllText(file, "old\r\n");
+                App.MessageAnswer = DialogResult.OK;
                 App.FileAnswer = file;
                 App.Click(rec, button);
-                Assert.True(App.Until(() => App.Messages.Count > 0, 8000));
-                Assert.StartsWith("成功创建", App.Messages[0]);
+                Assert.True(App.Until(() => App.Messages.Count > 1, 8000));
+                Assert.StartsWith("成功创建", App.Messages[1]);
             }
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
@@ -176,6 +179,11 @@ namespace RV2000.Tests
                 App.Click(rec, "btn_readAllSet1");
                 Assert.True(App.Until(() => rec.txt_setData1.Text == "1709"));
                 Assert.Equal("24", rec.txt_setData5.Text);
+                // the recorder moved to address 2 (register 102) and chosen in the main window's address box
+                rec.txt_setData6.Text = "2";
+                App.Click(rec, "btn_sysSet6");
+                App.Pump(500);
+                app.Main.com_modbus_add.SelectedIndex = 1;
                 // a text row: function 16 into its own field (tag 50: registers 206..213)
                 rec.txt_setData50.Text = "pass1234";
                 App.Click(rec, "btn_sysSet50");
@@ -251,6 +259,7 @@ namespace RV2000.Tests
                 Assert.Equal("当前页: 1 / 2", index.Text);
                 App.Click(rec, "btnNext");
                 Assert.Equal("当前页: 2 / 2", index.Text);
+                Assert.Equal((rec.pageSize + 1).ToString(), rec.dataGridView1.Rows[0].Cells[0].Value);
                 Assert.Equal(rec.recordCount - rec.pageSize, rec.dataGridView1.Rows.Count);
                 App.Click(rec, "btnNext");
                 Assert.Equal(2, rec.currentPage);
