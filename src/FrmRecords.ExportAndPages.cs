@@ -66,12 +66,16 @@ namespace RV2000
                             // is set to the total afterwards.
                             if (y % 100 == 0)
                             {
-                                lbl_current.Text = y.ToString().PadLeft(6, '0');
-                                progressBar1.Value = y;
-                                // Example: row 300 of 1200 shows 300 / 1200 * 100 = "25.0%".
-                                FwProcessBar.Text = (Convert.ToDouble(y) / Convert.ToDouble(progressBar1.Maximum) * 100).ToString("0.0") + "%";
-                                TimeCount = DateTime.Now - TimeNow;
-                                Lbl_UploadTimer.Text = string.Format("{0:00}:{1:00}:{2:00}", TimeCount.Hours, TimeCount.Minutes, TimeCount.Seconds);
+                                // The controls belong to the UI thread, so the worker updates them through Invoke.
+                                this.Invoke(new MethodInvoker(() =>
+                                {
+                                    lbl_current.Text = y.ToString().PadLeft(6, '0');
+                                    progressBar1.Value = y;
+                                    // Example: row 300 of 1200 shows 300 / 1200 * 100 = "25.0%".
+                                    FwProcessBar.Text = (Convert.ToDouble(y) / Convert.ToDouble(progressBar1.Maximum) * 100).ToString("0.0") + "%";
+                                    TimeCount = DateTime.Now - TimeNow;
+                                    Lbl_UploadTimer.Text = string.Format("{0:00}:{1:00}:{2:00}", TimeCount.Hours, TimeCount.Minutes, TimeCount.Seconds);
+                                }));
                             }
                             for (int k = 0; k < dt.Columns.Count; k++)
                             {
@@ -81,7 +85,7 @@ namespace RV2000
                                 sheet.Cells[y + 1, k + 1] = dt.Rows[y - 1][k];
                             }
                         }
-                        lbl_current.Text = recordCount.ToString();
+                        this.Invoke(new MethodInvoker(() => lbl_current.Text = recordCount.ToString()));
 
                         sheet.Columns.AutoFit();
                         sheet.Columns.HorizontalAlignment = XlHAlign.xlHAlignCenter;
@@ -118,8 +122,8 @@ namespace RV2000
             }
         }
         /// <summary>
-        /// Builds the whole text export in memory from dt and appends it to the chosen file, so
-        /// picking an existing file adds to it rather than replacing it.
+        /// Builds the whole text export in memory from dt and writes it to the chosen file, so
+        /// picking an existing file replaces it.
         /// </summary>
         private void btn_SaveTxt_Click(object sender, EventArgs e)//生成Txt文本
         {

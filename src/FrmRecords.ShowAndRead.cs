@@ -459,7 +459,7 @@ namespace RV2000
                         break;
                     }
 
-                    else if (i * 4 + 1 > show_array.Length)
+                    else if (i * 4 + 4 > show_array.Length)
                     {
                         break;
                     }
@@ -699,7 +699,15 @@ namespace RV2000
             }
             else
             {
-                ReceiveState = 1;
+                // A paused download whose last page was never answered asks for that page again,
+                // rather than taking it as received and moving on to the next one.
+                if (Frm_Main.ifPause != 0 && ReceiveState == 0 && CurrentPageNum > 0)
+                {
+                    RecError = 0;
+                    readCurrentPage(CurrentPageNum, 1);
+                }
+                else
+                    ReceiveState = 1;
                 OldPageNum = 1;
                 // At baud-rate list positions above 5, the timer polls every 20 ms; at lower rates
                 // it polls every 300 ms.
@@ -919,6 +927,8 @@ namespace RV2000
                     }
                     else//It's all down;
                     {
+                        // The timer stops first, so a failure below is reported once.
+                        timerRec.Enabled = false;
                          // If no bytes were counted during the download, the count typed into
                          // txt_rec_number is used instead. int.Parse throws if that text is not
                          // numeric, and the error is reported by the catch below.
@@ -926,7 +936,6 @@ namespace RV2000
                             byteCount=int.Parse(txt_rec_number.Text);
                         Record_addToTable();
 
-                        timerRec.Enabled = false;
                         // A finished download resets ifPause to 0 and CurrentPageNum to 0, so the
                         // next ReadAllRec starts from page 1 again.
                         Frm_Main.ifPause = 0;

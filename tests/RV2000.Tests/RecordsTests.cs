@@ -70,6 +70,28 @@ namespace RV2000.Tests
             }
         }
 
+        [Fact]
+        public void APausedDownloadAsksAgainForTheUnansweredPage()
+        {
+            using (App app = Start())
+            {
+                FrmRecords rec = Rec(app);
+                App.Click(app.Main, "ToolStripBtn_Find");
+                Assert.True(App.Until(() => rec.txt_rec_number.Text == "40"));
+                // the request for page 1 is taken off the line before the stopped device reads it
+                System.Diagnostics.Process.Start("kill", "-STOP " + app.Device.Id).WaitForExit();
+                App.Click(app.Main, "ToolStripBtn_2");
+                Assert.True(App.Until(() => rec.CurrentPageNum == 1));
+                App.Pump(500);
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("timeout", "1 cat device-end")
+                { WorkingDirectory = App.Dir, UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit();
+                App.Click(app.Main, "ToolStripBtn_5");
+                System.Diagnostics.Process.Start("kill", "-CONT " + app.Device.Id).WaitForExit();
+                App.Click(app.Main, "ToolStripBtn_2");
+                Assert.True(App.Until(() => rec.recordCount == 40, 15000));
+            }
+        }
+
         /// <summary>The records given to the device (stubs/device/records.txt): time, then the raw values.</summary>
         private static readonly string[][] Given = File.ReadAllLines(Path.Combine(App.Root, "stubs/device/records.txt"))
             .Where(l => l != "" && !l.StartsWith("#")).Select(l => l.Split(',')).ToArray();
