@@ -314,7 +314,7 @@ namespace RV2000
                             CR.dataleng = ASC_Temp;
                             // Byte i is built from characters 2i+1 and 2i+2. Index 0 of ASC_temp
                             // is left at zero, and temp[0] is never replaced by the copy below.
-                            for (byte i = 1; i < ASC_Temp; i++)
+                            for (int i = 1; i < ASC_Temp; i++)
                             {
                                 int high = 0; int low = 0;
                                 // Characters up to 0x39 are treated as digits. Everything else has
@@ -330,7 +330,7 @@ namespace RV2000
                                 int hex_temp = (high * 16) + low;
                                 ASC_temp[i] = (byte)hex_temp;
                             }
-                            for (byte i = 1; i < CR.dataleng; i++)
+                            for (int i = 1; i < CR.dataleng; i++)
                             {
                                 temp[i] = ASC_temp[i];
                             }
@@ -396,13 +396,13 @@ namespace RV2000
                             {
                                 if (SensorTypes == 3) //4浮点
                                 {
-                                    // Four bytes are read per channel, but the start index steps
-                                    // by only 2 per channel. The 8 hex digits are parsed as Int32,
+                                    // Four bytes are read per channel, so the start index steps
+                                    // by 4 per channel. The 8 hex digits are parsed as Int32,
                                     // so values from 0x80000000 upward come out negative.
-                                    string str1 = Convert.ToString(temp[3 + i * 2], 16).PadLeft(2, '0').ToUpper() +
-                                                  Convert.ToString(temp[4 + i * 2], 16).PadLeft(2, '0').ToUpper() +
-                                                  Convert.ToString(temp[5 + i * 2], 16).PadLeft(2, '0').ToUpper() +
-                                                  Convert.ToString(temp[6 + i * 2], 16).PadLeft(2, '0').ToUpper();
+                                    string str1 = Convert.ToString(temp[3 + i * 4], 16).PadLeft(2, '0').ToUpper() +
+                                                  Convert.ToString(temp[4 + i * 4], 16).PadLeft(2, '0').ToUpper() +
+                                                  Convert.ToString(temp[5 + i * 4], 16).PadLeft(2, '0').ToUpper() +
+                                                  Convert.ToString(temp[6 + i * 4], 16).PadLeft(2, '0').ToUpper();
                                     num = Convert.ToInt32(str1.Substring(0, 2) + str1.Substring(2, 2) + str1.Substring(4, 2) + str1.Substring(6, 2), 16);
                                     // The i < 2 and i < SupportSensors tests both end in the same
                                     // scaling. DataX must have an entry for every channel index
@@ -419,10 +419,10 @@ namespace RV2000
                                 }
                                 else if (SensorTypes == 5)
                                 {
-                                    string str1 = Convert.ToString(temp[3 + i * 2], 16).PadLeft(2, '0').ToUpper() +
-                               Convert.ToString(temp[4 + i * 2], 16).PadLeft(2, '0').ToUpper() +
-                               Convert.ToString(temp[5 + i * 2], 16).PadLeft(2, '0').ToUpper() +
-                               Convert.ToString(temp[6 + i * 2], 16).PadLeft(2, '0').ToUpper();
+                                    string str1 = Convert.ToString(temp[3 + i * 4], 16).PadLeft(2, '0').ToUpper() +
+                               Convert.ToString(temp[4 + i * 4], 16).PadLeft(2, '0').ToUpper() +
+                               Convert.ToString(temp[5 + i * 4], 16).PadLeft(2, '0').ToUpper() +
+                               Convert.ToString(temp[6 + i * 4], 16).PadLeft(2, '0').ToUpper();
                                     num = Convert.ToInt32(str1.Substring(0, 2) + str1.Substring(2, 2) + str1.Substring(4, 2) + str1.Substring(6, 2), 16);
                                     if (i < 2)
                                     {
@@ -438,7 +438,7 @@ namespace RV2000
                                     // The four bytes come big-endian on the wire and are reversed
                                     // for BitConverter, which reads little-endian on Windows. The
                                     // result is an IEEE float, so 3F 80 00 00 gives 1.0.
-                                    byte[] bytes = {temp[6 + i * 2], temp[5 + i * 2], temp[4 + i * 2], temp[3 + i * 2]};
+                                    byte[] bytes = {temp[6 + i * 4], temp[5 + i * 4], temp[4 + i * 4], temp[3 + i * 4]};
                                     num = BitConverter.ToSingle(bytes, 0);
                                 }
                                 else
@@ -714,13 +714,13 @@ namespace RV2000
                                     }
                                     // Each registration field is a big-endian word at byte 3 + 2k.
                                     // Each length test guards only its own field, so a short reply
-                                    // fills just the leading fields. The tests use the raw frame
-                                    // length, not the ASCII-decoded one.
+                                    // fills just the leading fields. The tests use the frame
+                                    // length after any ASCII decoding.
                                     if (ActionID == 10 && RTU.StartAddrL == 97) //读取传感器注册信息
                                     {
                                         UInt16 codetype = 0;
                                         int offset = 0;
-                                        if (temp.Length > 4)
+                                        if (CR.dataleng > 4)
                                         {
 
                                             System_support_ver_str =
@@ -728,7 +728,7 @@ namespace RV2000
                                                     .ToString();
                                         }
 
-                                        if (temp.Length > 6)
+                                        if (CR.dataleng > 6)
                                         {
                                             codetype_f = Convert.ToUInt16((temp[5 + offset] << 8) + temp[6 + offset]);
                                             // Out-of-range front and back type codes fall back to
@@ -740,7 +740,7 @@ namespace RV2000
                                             System_support_typeback_str = codetype_f.ToString();
                                         }
 
-                                        if (temp.Length > 8)
+                                        if (CR.dataleng > 8)
                                         {
                                             codetype_b = Convert.ToUInt16((temp[7 + offset] << 8) + temp[8 + offset]);
                                             if (codetype_b == 0 || codetype_b > 50)
@@ -749,7 +749,7 @@ namespace RV2000
                                             System_support_typefront_str = codetype_b.ToString();
                                         }
 
-                                        if (temp.Length > 10)
+                                        if (CR.dataleng > 10)
                                         {
                                             codetype = Convert.ToUInt16((temp[9 + offset] << 8) + temp[10 + offset]);
                                             if (codetype < 100 || codetype > 50000)
@@ -768,7 +768,7 @@ namespace RV2000
                                             ComboBox_type.Text = CurrentProductType;
                                         }
 
-                                        if (temp.Length > 12)
+                                        if (CR.dataleng > 12)
                                         {
                                             // This range check runs on the previous channel count,
                                             // before the new one is read from the frame.
@@ -780,7 +780,7 @@ namespace RV2000
                                             System_sensor_num_str = System_sensor_num.ToString();
                                         }
 
-                                        if (temp.Length > 14)
+                                        if (CR.dataleng > 14)
                                         {
                                             System_sensor_address =
                                                 Convert.ToUInt16((temp[13 + offset] << 8) + temp[14 + offset]);
@@ -792,13 +792,13 @@ namespace RV2000
                                                 System_sensor_address = 0x1;
                                         }
 
-                                        if (temp.Length > 16)
+                                        if (CR.dataleng > 16)
                                         {
                                             System_sensor_baudrate =
                                                 Convert.ToUInt16((temp[15 + offset] << 8) + temp[16 + offset]);
                                         }
 
-                                        if (temp.Length > 18)
+                                        if (CR.dataleng > 18)
                                         {
                                             System_sensor_commmode =
                                                 Convert.ToUInt16((temp[17 + offset] << 8) + temp[18 + offset]);
@@ -806,13 +806,13 @@ namespace RV2000
                                                 System_sensor_commmode = 0;
                                         }
 
-                                        if (temp.Length > 20)
+                                        if (CR.dataleng > 20)
                                         {
                                             System_sensor_commtype =
                                                 Convert.ToUInt16((temp[19 + offset] << 8) + temp[20 + offset]);
                                         }
 
-                                        if (temp.Length > 22)
+                                        if (CR.dataleng > 22)
                                         {
                                             if (System_sensor_commtype > 20)
                                                 System_sensor_commmode = 0;
@@ -833,16 +833,16 @@ namespace RV2000
                                             SetSensorState();
                                             if (System_support_softtype_str == "can")
                                             {
-                                                frmrec.txt_setData1.Text = System_support_ver_str;//显示查询到的传感器版本
-                                                frmrec.txt_setData2.Text = codetype_f.ToString();
-                                                frmrec.txt_setData3.Text = codetype_b.ToString();
-                                                frmrec.txt_setData4.Text = System_support_typecode_str;//显示查询到的传感器类型
-                                                frmrec.txt_setData5.Text = System_sensor_num_str;//显示查询到的传感器通道数
-                                                frmrec.txt_setData6.Text = System_sensor_address.ToString("X").PadLeft(2, '0');//显示查询到的传感器地址
-                                                frmrec.txt_setData7.Text = System_sensor_baudrate.ToString();//显示查询到的传感器波特率
-                                                frmrec.txt_setData8.Text = System_sensor_commmode.ToString();//显示查询到的传感器模式
-                                                frmrec.txt_setData9.Text = System_sensor_commtype.ToString();
-                                                frm485.txt_setData10.Text = System_sensor_uploadtime.ToString();
+                                                frmcan.pl_SendBatch.Controls["txt_setData1"].Text = System_support_ver_str;//显示查询到的传感器版本
+                                                frmcan.pl_SendBatch.Controls["txt_setData2"].Text = codetype_f.ToString();
+                                                frmcan.pl_SendBatch.Controls["txt_setData3"].Text = codetype_b.ToString();
+                                                frmcan.pl_SendBatch.Controls["txt_setData4"].Text = System_support_typecode_str;//显示查询到的传感器类型
+                                                frmcan.pl_SendBatch.Controls["txt_setData5"].Text = System_sensor_num_str;//显示查询到的传感器通道数
+                                                frmcan.pl_SendBatch.Controls["txt_setData6"].Text = System_sensor_address.ToString("X").PadLeft(2, '0');//显示查询到的传感器地址
+                                                frmcan.pl_SendBatch.Controls["txt_setData7"].Text = System_sensor_baudrate.ToString();//显示查询到的传感器波特率
+                                                frmcan.pl_SendBatch.Controls["txt_setData8"].Text = System_sensor_commmode.ToString();//显示查询到的传感器模式
+                                                frmcan.pl_SendBatch.Controls["txt_setData9"].Text = System_sensor_commtype.ToString();
+                                                frmcan.pl_SendBatch.Controls["txt_setData10"].Text = System_sensor_uploadtime.ToString();
                                             }
                                             if (System_support_softtype_str == "record")
                                             {
@@ -894,7 +894,7 @@ namespace RV2000
                                             // A record count reply is 9 bytes, with a 24-bit count
                                             // in bytes 4 to 6. Zero or a shorter frame leaves the
                                             // shown count at 0.
-                                            if (temp.Length == 9)
+                                            if (CR.dataleng == 9)
                                             {
                                                 int readNum = Convert.ToInt32((temp[4 + offset] << 16) + (temp[5 + offset] << 8) + temp[6 + offset]);
                                                 if (readNum > 0)
@@ -927,7 +927,7 @@ namespace RV2000
                                     {
                                         // 23 bytes is 3 header bytes, nine big-endian words and 2
                                         // CRC bytes. The words fill boxes 35 to 43 in order.
-                                        if (temp.Length == 23)
+                                        if (CR.dataleng == 23)
                                         {
                                             frmrec.txt_setData35.Text = Convert.ToUInt16((temp[3] << 8) + temp[4]).ToString();
                                             frmrec.txt_setData36.Text = Convert.ToUInt16((temp[5] << 8) + temp[6]).ToString();
@@ -947,7 +947,7 @@ namespace RV2000
                                         // unused bytes, three 32-byte strings at 7, 39 and 71,
                                         // three 16-byte strings at 103, 119 and 135, then 2 CRC
                                         // bytes.
-                                        if (temp.Length == 153)
+                                        if (CR.dataleng == 153)
                                         {
                                             UInt16 netValue = Convert.ToUInt16((temp[3 + offset] << 8) + temp[4 + offset]);
                                             if (System_support_softtype_str == "record")

@@ -697,13 +697,13 @@ namespace RV2000
         {
             SelectType(ComboBox_type.Text);
                 // The port name is cut at the first space found at index 4, 5, 6 or 7, so "COM3
-                // ..." gives "COM3" and "COM12 ..." gives "COM12". Text shorter than the index
-                // being tested throws IndexOutOfRangeException, and text with no space in those
-                // positions leaves System_com_port_str unchanged.
-                if (frmMain.Cmb_SerialPortIndex.Text[4] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 4);
-                else if (frmMain.Cmb_SerialPortIndex.Text[5] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 5);
-                else if (frmMain.Cmb_SerialPortIndex.Text[6] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 6);
-                else if (frmMain.Cmb_SerialPortIndex.Text[7] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 7);
+                // ..." gives "COM3" and "COM12 ..." gives "COM12". Text that is too short, such as
+                // an empty box, or has no space in those positions leaves System_com_port_str
+                // unchanged.
+                if (frmMain.Cmb_SerialPortIndex.Text.Length > 4 && frmMain.Cmb_SerialPortIndex.Text[4] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 4);
+                else if (frmMain.Cmb_SerialPortIndex.Text.Length > 5 && frmMain.Cmb_SerialPortIndex.Text[5] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 5);
+                else if (frmMain.Cmb_SerialPortIndex.Text.Length > 6 && frmMain.Cmb_SerialPortIndex.Text[6] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 6);
+                else if (frmMain.Cmb_SerialPortIndex.Text.Length > 7 && frmMain.Cmb_SerialPortIndex.Text[7] == ' ') System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 7);
             if (System_support_softtype_str == "can")
             {
                 System_support_type_str = ComboBox_type.Text;

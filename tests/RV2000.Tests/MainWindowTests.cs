@@ -88,6 +88,10 @@ namespace RV2000.Tests
         {
             using (App app = new App())
             {
+                // with no port in the list, the type still changes
+                ComboBox ports = App.Get<ComboBox>(app.Main, "Cmb_SerialPortIndex");
+                ports.Items.Clear();
+                ports.Text = "";
                 App.Click(app.Main, "ToolStripMenuItem_can");
                 Panel host = App.Get<Panel>(app.Main, "panel_set");
                 Assert.Same(host, App.Get<FrmCANbus>(app.Main, "frmcan").Parent);

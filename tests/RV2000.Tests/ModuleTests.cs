@@ -114,6 +114,18 @@ namespace RV2000.Tests
                 App.Call(app.Main, "ComProcess");
                 Assert.Equal("-10.0", (rs.panel_show.Controls["lblShowValue1"] as Label).Text);
                 Assert.Equal("0.0", (rs.panel_show.Controls["lblShowValue2"] as Label).Text);
+                // four-byte types: each channel takes its own four bytes
+                Frm_Main.SensorTypes = 3;
+                reply = new byte[] { 0x01, 0x03, 0x08, 0, 0, 0, 100, 0, 0, 0, 200, 0, 0 };
+                crc = Frm_Main.GetModbusCrc16(reply, 11);
+                reply[11] = crc[1];
+                reply[12] = crc[0];
+                reply.CopyTo(App.Get<byte[]>(cr, "ComRecvBuf"), 0);
+                cr.GetType().GetField("dataleng").SetValue(cr, reply.Length);
+                RTU.DataLengL = 4;
+                App.Call(app.Main, "ComProcess");
+                Assert.Equal("10.0", (rs.panel_show.Controls["lblShowValue1"] as Label).Text);
+                Assert.Equal("20.0", (rs.panel_show.Controls["lblShowValue2"] as Label).Text);
             }
         }
     }
