@@ -109,9 +109,9 @@ namespace RV2000
                 // Padding to six digits keeps leading zeros, so pure blue shows as 0000FF instead
                 // of FF.
                 txt_point_forecolor.Text = tmpColor.ToString("X").PadLeft(6, '0');
-                point_Info[TagIndex].BgColor = int.Parse(txt_point_forecolor.Text, NumberStyles.HexNumber);
-                point_Info[TagIndex].numColor = tmpColor;
-                Label lbl = panel1.Controls["lblShowValue" + (PointID + 1)] as Label;
+                point_Info[PointID - 1].FoColor = int.Parse(txt_point_forecolor.Text, NumberStyles.HexNumber);
+                point_Info[PointID - 1].numColor = tmpColor;
+                Label lbl = panel1.Controls["lblShowValue" + PointID] as Label;
                 // Color.FromArgb(int) reads the top byte as alpha. ParseRGB leaves that byte at 0,
                 // so the colour built here has alpha 0.
                 lbl.ForeColor = Color.FromArgb(tmpColor);
@@ -241,8 +241,9 @@ namespace RV2000
             PathC = Application.StartupPath + "\\tft";
             FileNameC = "\\SHOW_CON.HJR";
             ConfigStr = "";
-            // When the file does not exist, it is created empty, so its length is 0. The copy loop
-            // then runs no times, and the text box is set to an empty string.
+            // When the file does not exist, it is created, so its length is 0. The copy loop then
+            // runs no times and the text box is set to an empty string; the points are written as
+            // below.
             if (!File.Exists(PathC + FileNameC))
             {
                 FileStream fs = new FileStream(PathC + FileNameC, FileMode.Create, FileAccess.Write);
@@ -254,6 +255,10 @@ namespace RV2000
                 for (j = 0; j < i; j++)
                 {
                     ConfigStr = ConfigStr + Frm_Main.System_Point[j];
+                }
+                for (j = 0; j < InfactPointNum; j++)
+                {
+                    sw.WriteLine(Frm_Main.System_Point[j]);
                 }
                 sw.Close();
                 fs.Close();
@@ -629,7 +634,7 @@ namespace RV2000
         {
             if (FreshState == 0)
             {
-                int CommMode = com_runmode.SelectedIndex + 1;
+                int CommMode = comb_run_commmode.SelectedIndex + 1;
                 txt_run_commmode.Text = CommMode.ToString();
                 project_Info[ProjectID].CommMode = CommMode;
             }
@@ -765,10 +770,11 @@ namespace RV2000
 
         /// <summary>
         /// Accepts only the ASCII digits 0 to 9, so signs, spaces and full-width digits return
-        /// false. An empty string returns true.
+        /// false. An empty string returns false.
         /// </summary>
         public static bool IsNumeral(string input)
         {
+            if (input.Length == 0) return false;
             foreach (char i in input)
                 if (i < '0' || i > '9')
                 {

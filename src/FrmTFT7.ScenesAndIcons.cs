@@ -415,7 +415,7 @@ namespace RV2000
                 }
                 if (scene_id == 2)
                 {
-                    Label lbl = panel1.Controls["label_2_" + icon_key + icon_ID.ToString()] as Label;
+                    Label lbl = panel1.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
 
                     Info[icon_type, icon_ID - 1].FoColor = value;
                     int bb = (Info[icon_type, icon_ID - 1].FoColor >> 16) & 0xff;
@@ -426,7 +426,7 @@ namespace RV2000
                 }
                 if (scene_id == 3)
                 {
-                    Label lbl = panel1.Controls["label_3_" + icon_key + icon_ID.ToString()] as Label;
+                    Label lbl = panel1.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
 
                     Info[icon_type, icon_ID - 1].FoColor = value;
                     int bb = (Info[icon_type, icon_ID - 1].FoColor >> 16) & 0xff;
@@ -437,7 +437,7 @@ namespace RV2000
                 }
                 if (scene_id == 4)
                 {
-                    Label lbl = panel1.Controls["label_4_" + icon_key + icon_ID.ToString()] as Label;
+                    Label lbl = panel1.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
 
                     Info[icon_type, icon_ID - 1].FoColor = value;
                     int bb = (Info[icon_type, icon_ID - 1].FoColor >> 16) & 0xff;
@@ -473,17 +473,17 @@ namespace RV2000
                     }
                     if (scene_id == 2)
                     {
-                        Label lbl2 = panel2.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
+                        Label lbl2 = panel1.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
                         lbl2.Font = new Font(Info[icon_type, icon_ID - 1].Font, Info[icon_type, icon_ID - 1].FontSize, FontStyle.Bold);
                     }
                     if (scene_id == 3)
                     {
-                        Label lbl3 = panel3.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
+                        Label lbl3 = panel1.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
                         lbl3.Font = new Font(Info[icon_type, icon_ID - 1].Font, Info[icon_type, icon_ID - 1].FontSize, FontStyle.Bold);
                     }
                     if (scene_id == 4)
                     {
-                        Label lbl4 = panel4.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
+                        Label lbl4 = panel1.Controls["label_1_" + icon_key + icon_ID.ToString()] as Label;
                         lbl4.Font = new Font(Info[icon_type, icon_ID - 1].Font, Info[icon_type, icon_ID - 1].FontSize, FontStyle.Bold);
                     }
                 }
@@ -499,13 +499,13 @@ namespace RV2000
         /// </summary>
         private void txt_icon_linelength_TextChanged(object sender, EventArgs e)
         {
-            if (Info[2, icon_ID - 1].ShowType == 3)
+            if (Info[3, icon_ID - 1].ShowType == 3)
             {
                 if (scene_id == 1)
                 {
-                    Label l1 = panel1.Controls["label_1_icon" + icon_ID.ToString()] as Label;
-                    Info[2, icon_ID - 1].Width = int.Parse(txt_icon_width.Text);
-                    l1.Width = Info[2, icon_ID - 1].Width;
+                    Label l1 = panel1.Controls["label_1_icon_line" + icon_ID.ToString()] as Label;
+                    Info[3, icon_ID - 1].Width = int.Parse(txt_icon_width.Text);
+                    l1.Width = Info[3, icon_ID - 1].Width;
                 }
             }
         }
@@ -679,7 +679,7 @@ namespace RV2000
             }
             BmpData = SpacData.ToArray();
             string bmp_name = "\\001_spac.bmp";
-            FileStream fs = new FileStream(Path_tft + bmp_name, FileMode.OpenOrCreate);
+            FileStream fs = new FileStream(Path_tft + bmp_name, FileMode.Create);
             fs.Write(BmpData, 0, BmpData.Length);
             fs.Close();
 
@@ -696,17 +696,17 @@ namespace RV2000
         {
             if (StartFresh == 0)
             {
-                int Num = comb_run_icon_case_num.SelectedIndex;
+                int Num = comb_run_icon_pic_num.SelectedIndex;
                 int dis_y = 120;
                 int dis_x = 200;
                 int X = 0, Y = 0;
                 int tempx = 2;
-                txt_run_icon_case_num.Text = Num.ToString();
-                project_Info[ProjectID].Icon_case_Num = Num;
+                txt_run_icon_pic_num.Text = Num.ToString();
+                project_Info[ProjectID].Icon_pic_Num = Num;
                 for (int i = 0; i < Icon_pic_MaxNum; i++)
                 {
                     Label lbl = panel1.Controls["label_1_icon_pic" + (i + 1).ToString()] as Label;
-                    if (FreshState < Num)
+                    if (i < Num)
                     {
                         lbl.Visible = true;
                         // Default layout is a grid four columns wide, 200 px apart, with rows 120

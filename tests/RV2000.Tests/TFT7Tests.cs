@@ -149,6 +149,43 @@ namespace RV2000.Tests
         }
 
         [Fact]
+        public void RunSettingsGoToTheProject()
+        {
+            using (App app = new App())
+            {
+                FrmTFT7 tft = Start(app);
+                tft.comb_run_commmode.SelectedIndex = 3;
+                // an empty type number is not taken
+                App.Get<TextBox>(tft, "txt_run_type").Text = "";
+                App.Click(tft, "btn_run_type");
+                tft.SavePointInfo();
+                Assert.Equal("4", Field(36, 15));
+                Assert.Equal("8890", Field(36, 12));
+            }
+        }
+
+        [Fact]
+        public void ExportWritesThePointsToANewFile()
+        {
+            string show = Path.Combine(Tft, "SHOW_CON.HJR");
+            byte[] showWas = File.ReadAllBytes(show);
+            try
+            {
+                using (App app = new App())
+                {
+                    FrmTFT7 tft = Start(app);
+                    File.Delete(show);
+                    App.Click(tft, "txtReadConfigTXT");
+                    Assert.Equal(Frm_Main.System_Point.Take(App.Get<int>(tft, "InfactPointNum")), File.ReadAllLines(show));
+                }
+            }
+            finally
+            {
+                File.WriteAllBytes(show, showWas);
+            }
+        }
+
+        [Fact]
         public void MergedPictureHoldsTheTextIcons()
         {
             using (App app = new App())
@@ -157,6 +194,8 @@ namespace RV2000.Tests
                 tft.comb_run_icon_case_num.SelectedIndex = 1;
                 string main = Path.Combine(Tft, "001_main.bmp");
                 File.Delete(main);
+                // a longer padding file from before is replaced
+                File.WriteAllBytes(Path.Combine(Tft, "001_spac.bmp"), new byte[10000]);
                 App.Click(tft, "btn_edit_picture");
                 using (Bitmap bmp = new Bitmap(main))
                 {
