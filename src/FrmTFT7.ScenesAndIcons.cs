@@ -384,6 +384,8 @@ namespace RV2000
         private void btn_icon_forecolor_Click(object sender, EventArgs e)
         {
             int value, alpha;
+            // icon_ID is 0 once the panel repaints; then icon 1 is edited, as the size boxes do.
+            if (icon_ID == 0) icon_ID = 1;
 
             DialogResult colorResult = colorDialog1.ShowDialog();
 
@@ -454,6 +456,8 @@ namespace RV2000
         /// </summary>
         private void btn_icon_fontsize_Click(object sender, EventArgs e)
         {
+            // icon_ID is 0 once the panel repaints; then icon 1 is edited, as the size boxes do.
+            if (icon_ID == 0) icon_ID = 1;
             DialogResult fontResult = fontDialog1.ShowDialog();
 
             if (fontResult == DialogResult.OK)
@@ -462,8 +466,8 @@ namespace RV2000
                 Info[icon_type, icon_ID - 1].Font = txt_icon_font.Text;
                 txt_icon_fontsize.Text = fontDialog1.Font.Size.ToString();
                 Info[icon_type, icon_ID - 1].FontSize = (int)fontDialog1.Font.Size;
-                // Font and size are already written to Info above, whatever icon_ID is. This check
-                // only guards the label update.
+                // Font and size are already written to Info above. This check only guards the
+                // label update.
                 if (icon_ID > 0)
                 {
                     if (scene_id == 1)
