@@ -466,8 +466,8 @@ namespace RV2000
                 Info[icon_type, icon_ID - 1].Font = txt_icon_font.Text;
                 txt_icon_fontsize.Text = fontDialog1.Font.Size.ToString();
                 Info[icon_type, icon_ID - 1].FontSize = (int)fontDialog1.Font.Size;
-                // Font and size are already written to Info above. This check only guards the
-                // label update.
+                // Font and size are already written to Info above. icon_ID is at least 1 here, so
+                // the label is always updated.
                 if (icon_ID > 0)
                 {
                     if (scene_id == 1)

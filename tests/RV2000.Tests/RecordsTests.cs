@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -79,14 +80,14 @@ namespace RV2000.Tests
                 App.Click(app.Main, "ToolStripBtn_Find");
                 Assert.True(App.Until(() => rec.txt_rec_number.Text == "40"));
                 // the request for page 1 is taken off the line before the stopped device reads it
-                System.Diagnostics.Process.Start("kill", "-STOP " + app.Device.Id).WaitForExit();
+                Process.Start("kill", "-STOP " + app.Device.Id).WaitForExit();
                 App.Click(app.Main, "ToolStripBtn_2");
                 Assert.True(App.Until(() => rec.CurrentPageNum == 1));
                 App.Pump(500);
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("timeout", "1 cat device-end")
+                Process.Start(new ProcessStartInfo("timeout", "1 cat device-end")
                 { WorkingDirectory = App.Dir, UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit();
                 App.Click(app.Main, "ToolStripBtn_5");
-                System.Diagnostics.Process.Start("kill", "-CONT " + app.Device.Id).WaitForExit();
+                Process.Start("kill", "-CONT " + app.Device.Id).WaitForExit();
                 App.Click(app.Main, "ToolStripBtn_2");
                 Assert.True(App.Until(() => rec.recordCount == 40, 15000));
             }
